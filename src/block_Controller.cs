@@ -11,7 +11,8 @@ public partial class block_Controller : uScriptLogic {
    private GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;
    private bool m_RegisteredForEvents = false;
-   private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+   private ContinueExecution m_ContinueExecution;
+   private delegate void ContinueExecution();
    private bool m_Breakpoint = false;
    private int relayCallCount = 0;
    public GameObject A01_Target_Slot = default(GameObject);

@@ -1,11 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Parse;
-using ParseInGameTools;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class slot_Controller : uScriptLogic
 {
     private delegate void ContinueExecution();

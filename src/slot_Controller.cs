@@ -232,14 +232,4 @@ public partial class slot_Controller : uScriptLogic
     System.Boolean property_ani_Detox_ScriptEditor_Parameter_ani_175 = (bool)false;
     System.Boolean property_isEnabled_Detox_ScriptEditor_Parameter_isEnabled_383 = (bool)false;
     System.Boolean property_isEnabled_Detox_ScriptEditor_Parameter_isEnabled_393 = (bool)false;
-    
-    /// <summary>
-    /// Returned state for a relay chain: whether execution goes on to the next node or stops at the
-    /// current one.
-    /// </summary>
-    public enum ContinueExecution
-    {
-        IsContinuingExecution,
-        IsNotContinuingExecution
-    }
 }
