@@ -3,6 +3,27 @@ using UnityEngine;
 
 public partial class block_Controller : uScriptLogic
 {
+   // The lines through the block's cell (0-2 rows, 3-5 columns, 6-7 diagonals), set in the scene.
+   public int[] I_List = new int[0];
+
+   public void Awake()
+   {
+   }
+   public void Start()
+   {
+   }
+   public void OnEnable()
+   {
+   }
+   public void OnDisable()
+   {
+   }
+   public void Update()
+   {
+   }
+   public void OnDestroy()
+   {
+   }
    private void SyncEventListeners()
    {
    }
