@@ -37,9 +37,10 @@ public class Cysadex_N_ListOverlapCheck : uScriptLogic
         Out_List = new System.Int32[9];
         line = 3;
         
-        // The pool is refilled each row without being cleared. Numbers never repeat within a row,
-        // but they can repeat across rows.
+        // The pool is emptied and refilled each row, so numbers never repeat within a row, but they
+        // can repeat across rows.
         for (int k=0; k <= line-1; k++){ 
+            _Temp_list.Clear();
             for (int i = 1; i <= Max; i++)
             {
                 _Temp_list.Add(i);
