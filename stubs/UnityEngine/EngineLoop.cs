@@ -1,18 +1,47 @@
 // Stand-in for the Unity engine's player loop and scene. It keeps the loaded objects and sends the
 // engine's messages as Unity does: Awake and OnEnable when an object becomes active, Start before a
 // behaviour's first Update, then FixedUpdate, Update and LateUpdate each frame; OnDisable and
-// OnDestroy when it goes. A host (the example, or a test) builds the scene between BeginLoad and
+// OnDestroy when it goes. Scripts run on the main thread: a task continuation a script schedules
+// (Parse's ContinueWith) runs there too, at the start of a frame. A host (the example, or a test) builds the scene between BeginLoad and
 // Begin, then runs frames and delivers taps and keys.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 
 namespace UnityEngine
 {
     public static class EngineLoop
     {
         static readonly List<GameObject> s_Objects = new List<GameObject>();
+        sealed class MainThread : TaskScheduler
+        {
+            readonly ConcurrentQueue<Task> m_Queue = new ConcurrentQueue<Task>();
+
+            protected override void QueueTask(Task task)
+            {
+                m_Queue.Enqueue(task);
+            }
+
+            protected override bool TryExecuteTaskInline(Task task, bool taskWasPreviouslyQueued)
+            {
+                return !taskWasPreviouslyQueued && TryExecuteTask(task);
+            }
+
+            protected override IEnumerable<Task> GetScheduledTasks()
+            {
+                return m_Queue.ToArray();
+            }
+
+            internal void RunQueued()
+            {
+                while (m_Queue.TryDequeue(out Task task)) TryExecuteTask(task);
+            }
+        }
+
+        static readonly MainThread s_MainThread = new MainThread();
         static readonly Dictionary<(Type, string), MethodInfo> s_Methods = new Dictionary<(Type, string), MethodInfo>();
 
         public static bool Loading { get; private set; }
@@ -51,6 +80,7 @@ namespace UnityEngine
         public static void Frame(float deltaTime = 1f / 60f)
         {
             Time.Advance(deltaTime);
+            s_MainThread.RunQueued();
             List<Behaviour> pending;
             while ((pending = Live().Where(b => !b.m_Started).ToList()).Count > 0)
             {
@@ -240,15 +270,14 @@ namespace UnityEngine
                 s_Methods[(type, message)] = method;
             }
             if (method == null) return;
-            try
-            {
-                method.Invoke(c, null);
-            }
-            catch (TargetInvocationException e)
+            Task run = new Task(() => method.Invoke(c, null));
+            run.RunSynchronously(s_MainThread);
+            if (run.IsFaulted)
             {
                 // As in Unity, an exception in one script is logged and the loop goes on.
-                Debug.Log(type.Name + "." + message + ": " + e.InnerException);
-                ExceptionThrown?.Invoke(e.InnerException);
+                Exception e = run.Exception.InnerException.InnerException;
+                Debug.Log(type.Name + "." + message + ": " + e);
+                ExceptionThrown?.Invoke(e);
             }
         }
 
