@@ -197,11 +197,12 @@ public class Result_controler : SingletonMonoBehaviour<Result_controler>
                     m_TimeSoFar = Time;
                     AudioSource_ScoreUP.Stop();
                     GA_Sound_Effect_01.GetComponent<AudioSource>().loop = false;
+                    Main_Move_Butten.GetComponent<UIButton>().isEnabled = true;
                     // for ScoreUP
                     if (m_BestScore < m_TargetScore)
                     {
-                        // BestScore1 is written only when the count-up finishes; if Result is left
-                        // sooner it keeps its old value.
+                        // BestScore1 is written only when the count-up finishes, which is also when
+                        // the main button comes back on.
                         PlayerPrefs.SetInt("BestScore1", m_TargetScore);
                         r_BestScore_count.GetComponent<UILabel>().text = m_TargetScore.ToString();
                         r_BestScore_count.GetComponent<UILabel>().color = CU_BestScore;
@@ -210,8 +211,6 @@ public class Result_controler : SingletonMonoBehaviour<Result_controler>
 
 
                 }
-
-                Main_Move_Butten.GetComponent<UIButton>().isEnabled = true;
 
                 if (_Ads_text == true)
                 {
