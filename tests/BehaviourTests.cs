@@ -48,6 +48,18 @@ public class BehaviourTests : IDisposable
         Fixture.Frames(frames);
     }
 
+    // Runs frames until the daily start's Parse lookup has answered (its continuation runs in a frame).
+    void WaitForVersion()
+    {
+        application_variable daily = root.GetComponent<application_variable>();
+        for (int i = 0; i < 500 && !daily._Finish; i++)
+        {
+            Thread.Sleep(10);
+            Fixture.Frames(1);
+        }
+        Assert.True(daily._Finish);
+    }
+
     // A round with 0.5 gold that ends with this score and Elrevia count.
     void Round(int score, int elrevia)
     {
@@ -178,16 +190,10 @@ public class BehaviourTests : IDisposable
     {
         ParseObject.DataFile = Path.GetTempFileName();
         File.WriteAllText(ParseObject.DataFile, "{\"Version\":{\"k3YqX9cT2m\":{\"version\":\"" + version + "\"}}}");
-        application_variable daily = root.GetComponent<application_variable>();
         Fixture.Frames(1);
         Assert.Equal((20, DateTime.Today.ToString("d")), (PlayerPrefs.GetInt("UnityAds"), PlayerPrefs.GetString("AccessDay")));
         Assert.Equal((5f, 5f, "5000"), (PlayerPrefs.GetFloat("Gold"), Ui.u901_m, Text("S018_User_Money_Label")));
-        for (int i = 0; i < 500 && !daily._Finish; i++)
-        {
-            Thread.Sleep(10);
-            Fixture.Frames(1);
-        }
-        Assert.True(daily._Finish);
+        WaitForVersion();
         Assert.Equal(window, Fixture.Obj("Updata").activeSelf);
     }
 
@@ -229,9 +235,8 @@ public class BehaviourTests : IDisposable
     [Fact]
     public void Title_extras_save_gold_open_the_store_play_the_movie_and_blink()
     {
-        application_variable daily = root.GetComponent<application_variable>();
         Cysadex_Etc etc = root.GetComponent<Cysadex_Etc>();
-        for (int i = 0; i < 500 && !daily._Finish; i++) Fixture.Frames(1);
+        WaitForVersion();
         Assert.True(Tap("Updata_Button"));
         Go("Game_setting");
         Go("Title");
