@@ -11,8 +11,8 @@ public class SlotTests
     }
 
     // Loads the scene, runs past start-up and a Title frame (which resets Cysadex_Etc's blink, here
-    // held so the test sets it), then puts the master in the given screen and the re-spin counter
-    // at the given count.
+    // held so the test sets it), then puts the master in the given screen with the slots' HUD shown
+    // and the re-spin counter at the given count.
     static slot_Controller_Component Play(string state, int respins)
     {
         master = Fixture.Load();
@@ -20,6 +20,7 @@ public class SlotTests
         master.GetComponent<UI_controller_Component>().UI_state = "Title";
         Fixture.Frames(2);
         master.GetComponent<UI_controller_Component>().UI_state = state;
+        Fixture.Obj("Z000_GameUI").SetActive(true);
         slot_Controller_Component slot = Slot("Slot02");
         slot.game_slot_spin.GetComponent<Game_subUi_Component>().variable = respins;
         return slot;
@@ -35,9 +36,8 @@ public class SlotTests
     [Fact]
     public void SpinStateStopsWithALetterInOneToNumberMax()
     {
-        Fixture.Load();
-        Fixture.Frames(2);
-        int max = Fixture.Obj("_uScript").GetComponent<Game_Play_Component>().number_max;
+        Play("Game_play", 0);
+        int max = master.GetComponent<Game_Play_Component>().number_max;
         foreach (string name in new[] { "Slot01", "Slot02", "Slot03" })
         {
             slot_Controller_Component slot = Slot(name);
