@@ -652,11 +652,11 @@ public partial class Game_Play : uScriptLogic
    /// list. The index is local_setting_list_ck_System_Int32, and the value read there feeds the
    /// GameObject lookup at node 24.
    /// </summary>
-   private void Relay_First_21()
+   private void Relay_AtIndex_21()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         if ( CheckDebugBreak("964c1f54-5cdb-4b44-8450-20b04c478f1f", "Access_List__Int_", new ContinueExecution(this.Relay_First_21)) )
+         if ( CheckDebugBreak("964c1f54-5cdb-4b44-8450-20b04c478f1f", "Access_List__Int_", new ContinueExecution(this.Relay_AtIndex_21)) )
          {
             return;
          }
@@ -664,7 +664,7 @@ public partial class Game_Play : uScriptLogic
          list.AddRange(local_block_number_list_System_Int32Array);
          logic_uScriptAct_AccessListInt_IntList_21 = list.ToArray();
          logic_uScriptAct_AccessListInt_Index_21 = local_setting_list_ck_System_Int32;
-         logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_21.First(logic_uScriptAct_AccessListInt_IntList_21, logic_uScriptAct_AccessListInt_Index_21, out logic_uScriptAct_AccessListInt_Value_21);
+         logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_21.AtIndex(logic_uScriptAct_AccessListInt_IntList_21, logic_uScriptAct_AccessListInt_Index_21, out logic_uScriptAct_AccessListInt_Value_21);
          local_23_System_Int32 = logic_uScriptAct_AccessListInt_Value_21;
          bool logic_uScriptAct_AccessListInt_Out_21 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_21.Out;
          if ( logic_uScriptAct_AccessListInt_Out_21 == true )

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -34,9 +35,9 @@ public partial class Game_Play : uScriptLogic
    public int Spin_Check = (int)0;
    public GameObject Z_Spin_Button = default(GameObject);
    GameObject Z_Spin_Button_previous = default(GameObject);
-   string local_12_System_String = "";
-   string local_13_System_String = "";
-   string local_19_System_String = "";
+   string local_12_System_String = "Block_set";
+   string local_13_System_String = "Idle";
+   string local_19_System_String = "Play";
    int local_23_System_Int32 = (int)0;
    GameObject local_250_UnityEngine_GameObject = default(GameObject);
    GameObject local_250_UnityEngine_GameObject_previous = default(GameObject);
@@ -48,16 +49,16 @@ public partial class Game_Play : uScriptLogic
    GameObject local_287_UnityEngine_GameObject_previous = default(GameObject);
    GameObject local_291_UnityEngine_GameObject = default(GameObject);
    GameObject local_291_UnityEngine_GameObject_previous = default(GameObject);
-   string local_33_System_String = "";
-   string local_37_System_String = "";
-   string local_3_System_String = "";
+   string local_33_System_String = "Block_clear";
+   string local_37_System_String = "Block_reset";
+   string local_3_System_String = "Deal";
    GameObject local_54_UnityEngine_GameObject = default(GameObject);
    GameObject local_54_UnityEngine_GameObject_previous = default(GameObject);
    GameObject local_55_UnityEngine_GameObject = default(GameObject);
    GameObject local_55_UnityEngine_GameObject_previous = default(GameObject);
-   string local_62_System_String = "";
-   string local_77_System_String = "";
-   string local_9_System_String = "";
+   string local_62_System_String = "Play";
+   string local_77_System_String = "End";
+   string local_9_System_String = "Deal";
    int[] local_block_number_list_System_Int32Array = new int[0];
    string local_setting_State_System_String = "";
    int local_setting_list_ck_System_Int32 = (int)0;
@@ -274,6 +275,27 @@ public partial class Game_Play : uScriptLogic
    bool logic_uScriptAct_Delay_DrivenDelay_290 = false;
    bool logic_uScriptAct_Delay_DrivenDelay_301 = false;
    bool logic_uScriptAct_Delay_DrivenDelay_306 = false;
+   GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_24 = new GameObject[0];
+   int logic_uScriptAct_AccessListGameObject_Index_24 = (int)0;
+   GameObject logic_uScriptAct_AccessListGameObject_Value_24 = default(GameObject);
+   int[] logic_uScriptAct_GetListSizeInt_IntList_31 = new int[0];
+   int logic_uScriptAct_GetListSizeInt_ListSize_31 = (int)0;
+   string logic_uScriptAct_SetString_Target_34 = "";
+   bool logic_uScriptAct_SetString_ToLowerCase_34 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_34 = (bool)false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_34 = (bool)false;
+   string logic_uScriptAct_SetString_Value_34 = "";
+   bool logic_uScriptAct_SetBool_Target_60 = (bool)false;
+   string property_UI_state_Detox_ScriptEditor_Parameter_UI_state_149 = "";
+   string logic_uScriptCon_CompareString_A_150 = "";
+   string logic_uScriptCon_CompareString_B_150 = "Game_play";
+   string property_UI_state_Detox_ScriptEditor_Parameter_UI_state_197 = "";
+   string logic_uScriptCon_CompareString_A_198 = "";
+   string logic_uScriptCon_CompareString_B_198 = "Result";
+   int logic_uScriptCon_CompareInt_A_232 = (int)0;
+   int logic_uScriptCon_CompareInt_B_232 = (int)0;
+   float logic_uScriptAct_Delay_Duration_306 = (float)1;
+   bool logic_uScriptAct_Delay_SingleFrame_306 = (bool)false;
 
    private void UpdateEditorValues()
    {
@@ -369,79 +391,369 @@ public partial class Game_Play : uScriptLogic
       }
       return default(GameObject);
    }
+   private string property_UI_state_Detox_ScriptEditor_Parameter_UI_state_149_Get_Refresh()
+   {
+      UI_controller_Component component = null;
+      if (null != property_UI_state_Detox_ScriptEditor_Parameter_Instance_149)
+      {
+         component = property_UI_state_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<UI_controller_Component>();
+      }
+      if (null != component)
+      {
+         return component.UI_state;
+      }
+      return default(string);
+   }
+   private string property_UI_state_Detox_ScriptEditor_Parameter_UI_state_197_Get_Refresh()
+   {
+      UI_controller_Component component = null;
+      if (null != property_UI_state_Detox_ScriptEditor_Parameter_Instance_197)
+      {
+         component = property_UI_state_Detox_ScriptEditor_Parameter_Instance_197.GetComponent<UI_controller_Component>();
+      }
+      if (null != component)
+      {
+         return component.UI_state;
+      }
+      return default(string);
+   }
    private void Relay_In_22()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("235dca56-16b4-4228-9649-d55292972e8e", "Pass", new ContinueExecution(this.Relay_In_22)) )
+         {
+            return;
+         }
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_22.In();
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Pass.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_AtIndex_24()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("f8be8e5e-c3ca-4a3a-bd4c-aa3f6b72813e", "Access_List__GameObject_", new ContinueExecution(this.Relay_AtIndex_24)) )
+         {
+            return;
+         }
+         List<GameObject> list = new List<GameObject>();
+         list.AddRange(Z_block_list);
+         logic_uScriptAct_AccessListGameObject_GameObjectList_24 = list.ToArray();
+         logic_uScriptAct_AccessListGameObject_Index_24 = local_setting_list_ck_System_Int32;
+         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_24.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_24, logic_uScriptAct_AccessListGameObject_Index_24, out logic_uScriptAct_AccessListGameObject_Value_24);
+         Z99_Temp_block = logic_uScriptAct_AccessListGameObject_Value_24;
+         bool logic_uScriptAct_AccessListGameObject_Out_24 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_24.Out;
+         if ( logic_uScriptAct_AccessListGameObject_Out_24 == true )
+         {
+            Relay_In_27();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Access List (GameObject).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_31()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("cdc9e608-f050-4eca-8f16-97438e371629", "Get_List_Size__Int_", new ContinueExecution(this.Relay_In_31)) )
+         {
+            return;
+         }
+         List<int> list = new List<int>();
+         list.AddRange(local_block_number_list_System_Int32Array);
+         logic_uScriptAct_GetListSizeInt_IntList_31 = list.ToArray();
+         logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_31.In(logic_uScriptAct_GetListSizeInt_IntList_31, out logic_uScriptAct_GetListSizeInt_ListSize_31);
+         local_setting_list_ck_System_Int32 = logic_uScriptAct_GetListSizeInt_ListSize_31;
+         bool logic_uScriptAct_GetListSizeInt_Out_31 = logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_31.Out;
+         if ( logic_uScriptAct_GetListSizeInt_Out_31 == true )
+         {
+            Relay_In_230();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Get List Size (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_34()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("6cd21b2a-fd3a-42ca-a1fb-ca8cf74e1122", "Set_String", new ContinueExecution(this.Relay_In_34)) )
+         {
+            return;
+         }
+         logic_uScriptAct_SetString_Value_34 = local_12_System_String;
+         logic_uScriptAct_SetString_uScriptAct_SetString_34.In(logic_uScriptAct_SetString_Value_34, logic_uScriptAct_SetString_ToUpperCase_34, logic_uScriptAct_SetString_ToLowerCase_34, logic_uScriptAct_SetString_TrimWhitespace_34, out logic_uScriptAct_SetString_Target_34);
+         local_setting_State_System_String = logic_uScriptAct_SetString_Target_34;
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_DrivenDelay_53()
    {
+      if ( CheckDebugBreak("88cea7a5-3639-4109-b650-e0d02cb80523", "Delay", new ContinueExecution(this.Relay_DrivenDelay_53)) )
+      {
+         return;
+      }
    }
    private void Relay_False_60()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("98a475a9-bd31-43c4-a724-d302753efd0b", "Set_Bool", new ContinueExecution(this.Relay_False_60)) )
+         {
+            return;
+         }
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_60.False(out logic_uScriptAct_SetBool_Target_60);
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_67()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("e92fba68-d533-4086-aada-700e7686dfbc", "Pass", new ContinueExecution(this.Relay_In_67)) )
+         {
+            return;
+         }
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_67.In();
+         bool logic_uScriptAct_Passthrough_Out_67 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_67.Out;
+         if ( logic_uScriptAct_Passthrough_Out_67 == true )
+         {
+            Relay_In_18();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Pass.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_DrivenDelay_74()
    {
+      if ( CheckDebugBreak("ab3846b0-579d-4697-8bd3-8d3d6413d76d", "Delay", new ContinueExecution(this.Relay_DrivenDelay_74)) )
+      {
+         return;
+      }
    }
    private void Relay_In_78()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("b7bd04bc-a991-4984-9ffd-2b7c3004150a", "Pass", new ContinueExecution(this.Relay_In_78)) )
+         {
+            return;
+         }
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_78.In();
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Pass.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_150()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("0fba9e0d-1fbc-4360-8e71-0fcf79440adc", "Compare_String", new ContinueExecution(this.Relay_In_150)) )
+         {
+            return;
+         }
+         property_UI_state_Detox_ScriptEditor_Parameter_UI_state_149 = property_UI_state_Detox_ScriptEditor_Parameter_UI_state_149_Get_Refresh();
+         logic_uScriptCon_CompareString_A_150 = property_UI_state_Detox_ScriptEditor_Parameter_UI_state_149;
+         logic_uScriptCon_CompareString_uScriptCon_CompareString_150.In(logic_uScriptCon_CompareString_A_150, logic_uScriptCon_CompareString_B_150);
+         bool logic_uScriptCon_CompareString_Same_150 = logic_uScriptCon_CompareString_uScriptCon_CompareString_150.Same;
+         if ( logic_uScriptCon_CompareString_Same_150 == true )
+         {
+            Relay_In_1();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_173()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("043f9dcb-c624-4dbe-bf90-0163f0c08fbe", "Pass", new ContinueExecution(this.Relay_In_173)) )
+         {
+            return;
+         }
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_173.In();
+         bool logic_uScriptAct_Passthrough_Out_173 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_173.Out;
+         if ( logic_uScriptAct_Passthrough_Out_173 == true )
+         {
+            Relay_In_174();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Pass.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_198()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("981f415e-eca3-448a-a18d-a383e408fb43", "Compare_String", new ContinueExecution(this.Relay_In_198)) )
+         {
+            return;
+         }
+         property_UI_state_Detox_ScriptEditor_Parameter_UI_state_197 = property_UI_state_Detox_ScriptEditor_Parameter_UI_state_197_Get_Refresh();
+         logic_uScriptCon_CompareString_A_198 = property_UI_state_Detox_ScriptEditor_Parameter_UI_state_197;
+         logic_uScriptCon_CompareString_uScriptCon_CompareString_198.In(logic_uScriptCon_CompareString_A_198, logic_uScriptCon_CompareString_B_198);
+         bool logic_uScriptCon_CompareString_Same_198 = logic_uScriptCon_CompareString_uScriptCon_CompareString_198.Same;
+         if ( logic_uScriptCon_CompareString_Same_198 == true )
+         {
+            Relay_In_8();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_In_232()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("551709d4-64e7-414a-ba2f-f0a29c14aa28", "Compare_Int", new ContinueExecution(this.Relay_In_232)) )
+         {
+            return;
+         }
+         logic_uScriptCon_CompareInt_A_232 = Spin_Check;
+         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_232.In(logic_uScriptCon_CompareInt_A_232, logic_uScriptCon_CompareInt_B_232);
+         bool logic_uScriptCon_CompareInt_EqualTo_232 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_232.EqualTo;
+         if ( logic_uScriptCon_CompareInt_EqualTo_232 == true )
+         {
+            Relay_False_316();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
    private void Relay_DrivenDelay_236()
    {
+      if ( CheckDebugBreak("048c0a41-ee55-44b6-a6b3-e4dad7582075", "Delay", new ContinueExecution(this.Relay_DrivenDelay_236)) )
+      {
+         return;
+      }
    }
    private void Relay_DrivenDelay_245()
    {
+      if ( CheckDebugBreak("84817ace-e300-4375-9fa4-1de6cce5cc2e", "Delay", new ContinueExecution(this.Relay_DrivenDelay_245)) )
+      {
+         return;
+      }
    }
    private void Relay_Finished_248()
    {
+      if ( CheckDebugBreak("84166833-6549-49f7-8358-648fd94d57fa", "Play_AudioSource", new ContinueExecution(this.Relay_Finished_248)) )
+      {
+         return;
+      }
    }
    private void Relay_Finished_249()
    {
+      if ( CheckDebugBreak("5796564d-47ec-40f7-81bb-9fcc7ef64e10", "Play_AudioSource", new ContinueExecution(this.Relay_Finished_249)) )
+      {
+         return;
+      }
    }
    private void Relay_OnFixedUpdate_254()
    {
+      if ( CheckDebugBreak("a08a781a-9943-49df-bc74-67c088d33555", "Global_Update", new ContinueExecution(this.Relay_OnFixedUpdate_254)) )
+      {
+         return;
+      }
    }
    private void Relay_OnLateUpdate_254()
    {
+      if ( CheckDebugBreak("a08a781a-9943-49df-bc74-67c088d33555", "Global_Update", new ContinueExecution(this.Relay_OnLateUpdate_254)) )
+      {
+         return;
+      }
    }
    private void Relay_OnUpdate_254()
    {
+      if ( CheckDebugBreak("a08a781a-9943-49df-bc74-67c088d33555", "Global_Update", new ContinueExecution(this.Relay_OnUpdate_254)) )
+      {
+         return;
+      }
    }
    private void Relay_Finished_288()
    {
+      if ( CheckDebugBreak("f2ca071a-8dac-4dd7-aac1-34fdef4605cf", "Play_AudioSource", new ContinueExecution(this.Relay_Finished_288)) )
+      {
+         return;
+      }
    }
    private void Relay_DrivenDelay_290()
    {
+      if ( CheckDebugBreak("883d04be-eaa4-4527-a755-8520d0f18a45", "Delay", new ContinueExecution(this.Relay_DrivenDelay_290)) )
+      {
+         return;
+      }
    }
    private void Relay_Finished_293()
    {
+      if ( CheckDebugBreak("aa120faf-b457-4f00-8bc2-d61bd191bace", "Play_AudioSource", new ContinueExecution(this.Relay_Finished_293)) )
+      {
+         return;
+      }
    }
    private void Relay_DrivenDelay_301()
    {
+      if ( CheckDebugBreak("408adbce-643a-45a6-95cf-8fe541f0f257", "Delay", new ContinueExecution(this.Relay_DrivenDelay_301)) )
+      {
+         return;
+      }
    }
    private void Relay_DrivenDelay_306()
    {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         if ( CheckDebugBreak("021040ee-932c-42b2-825b-22d06f90a491", "Delay", new ContinueExecution(this.Relay_DrivenDelay_306)) )
+         {
+            return;
+         }
+         logic_uScriptAct_Delay_DrivenDelay_306 = logic_uScriptAct_Delay_uScriptAct_Delay_306.DrivenDelay();
+         bool logic_uScriptAct_Delay_AfterDelay_306 = logic_uScriptAct_Delay_uScriptAct_Delay_306.AfterDelay;
+         if ( logic_uScriptAct_Delay_AfterDelay_306 == true )
+         {
+            Relay_In_190();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Game_Play.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
    }
 }
