@@ -1,0 +1,12 @@
+// Stand-in for the uScript stock node of this name: does the node's work with the sockets the graphs call.
+// Integer division: the int result drops the remainder.
+public class uScriptAct_DivideInt : uScriptLogic
+{
+    public bool Out => true;
+
+    public void In(int A, int B, out int IntResult, out float FloatResult)
+    {
+        IntResult = A / B;
+        FloatResult = (float)A / B;
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the uScript stock node of this name: does the node's work with the sockets the graphs call.
+public class uScriptAct_SubtractFloat : uScriptLogic
+{
+    public bool Out => true;
+
+    public void In(float A, float B, out float FloatResult, out int IntResult)
+    {
+        FloatResult = A - B;
+        IntResult = (int)FloatResult;
+    }
+}
