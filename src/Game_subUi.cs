@@ -82,45 +82,16 @@ public partial class Game_subUi : uScriptLogic
    }
    private void SyncUnityHooks()
    {
-      SyncEventListeners();
       if (null == owner_Connection_1 ||
           false == m_RegisteredForEvents)
       {
          owner_Connection_1 = parentGameObject;
       }
-      if (owner_Connection_1_previous != owner_Connection_1 ||
-          false == m_RegisteredForEvents)
-      {
-         if (null != owner_Connection_1_previous)
-         {
-            uScript_Update unityListener = (uScript_Update)owner_Connection_1_previous.GetComponent<uScript_Update>();
-            if (null != unityListener)
-            {
-               unityListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_0);
-               unityListener.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_0);
-               unityListener.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_0);
-            }
-         }
-         owner_Connection_1_previous = owner_Connection_1;
-         if (null != owner_Connection_1)
-         {
-            uScript_Update unityListener = (uScript_Update)owner_Connection_1.GetComponent<uScript_Update>();
-            if (null == unityListener)
-            {
-               unityListener = (uScript_Update)owner_Connection_1.AddComponent<uScript_Update>();
-            }
-            if (null != unityListener)
-            {
-               unityListener.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_0);
-               unityListener.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_0);
-               unityListener.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_0);
-            }
-         }
-      }
+      RegisterForUnityHooks();
    }
    /// <summary>
-   /// The owner is only known from Start on (SyncUnityHooks), so the first hook is set there; after
-   /// a disable and enable it is set here again.
+   /// The owner is only known from Start on (SyncUnityHooks looks it up, then calls this), so the
+   /// first hook is set then; after a disable and enable it is set here again.
    /// </summary>
    private void RegisterForUnityHooks()
    {

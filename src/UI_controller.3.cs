@@ -21,9 +21,6 @@ public partial class UI_controller : uScriptLogic
    int local_330_System_Int32 = (int)0;
    int local_332_System_Int32 = (int)0;
    GameObject event_UnityEngine_GameObject_Instance_1_previous = default(GameObject);
-   int[] property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_84 = new int[0];
-   int[] property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = new int[0];
-   float[] property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_S903_ItemBuy_Use_count_124 = new float[0];
    string property_text_Detox_ScriptEditor_Parameter_text_333 = "";
 
    // Node instances and the socket values their relays pass.
@@ -237,59 +234,8 @@ public partial class UI_controller : uScriptLogic
    {
    }
 
-   // Property links: the S902/S903 lists and the spin button are read from the components on the
-   // master (this graph's own and Game_Play's); the counter and label links act on their objects.
-   private int[] property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_84_Get_Refresh()
-   {
-      UI_controller_Component component = null;
-      if (null != property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_84)
-      {
-         component = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<UI_controller_Component>();
-      }
-      if (null != component)
-      {
-         return component.S902_ItemBuy_check;
-      }
-      return default(int[]);
-   }
-   private int[] property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Get_Refresh()
-   {
-      UI_controller_Component component = null;
-      if (null != property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245)
-      {
-         component = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245.GetComponent<UI_controller_Component>();
-      }
-      if (null != component)
-      {
-         return component.S902_ItemBuy_check;
-      }
-      return default(int[]);
-   }
-   private void property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Set_Refresh()
-   {
-      UI_controller_Component component = null;
-      if (null != property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245)
-      {
-         component = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245.GetComponent<UI_controller_Component>();
-      }
-      if (null != component)
-      {
-         component.S902_ItemBuy_check = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245;
-      }
-   }
-   private float[] property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_S903_ItemBuy_Use_count_124_Get_Refresh()
-   {
-      UI_controller_Component component = null;
-      if (null != property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_Instance_124)
-      {
-         component = property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<UI_controller_Component>();
-      }
-      if (null != component)
-      {
-         return component.S903_ItemBuy_Use_count;
-      }
-      return default(float[]);
-   }
+   // Property links: the spin button is read from Game_Play's component on the master; the counter
+   // and label links act on their own objects.
    private GameObject property_Z_Spin_Button_Detox_ScriptEditor_Parameter_Z_Spin_Button_67_Get_Refresh()
    {
       Game_Play_Component component = null;

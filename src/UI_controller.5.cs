@@ -566,13 +566,11 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Get_Refresh();
          List<int> list = new List<int>();
-         list.AddRange(property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245);
+         list.AddRange(S902_ItemBuy_check);
          logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_321 = list.ToArray();
          logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_321.In(logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_321, logic_uScriptAct_ReplaceValueAtIndexInListInt_Index_321, logic_uScriptAct_ReplaceValueAtIndexInListInt_NewValue_321, out logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_321);
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_321;
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Set_Refresh();
+         S902_ItemBuy_check = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_321;
          bool logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_321 = logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_321.Out;
          if ( logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_321 == true )
          {
@@ -593,13 +591,11 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Get_Refresh();
          List<int> list = new List<int>();
-         list.AddRange(property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245);
+         list.AddRange(S902_ItemBuy_check);
          logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_322 = list.ToArray();
          logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_322.In(logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_322, logic_uScriptAct_ReplaceValueAtIndexInListInt_Index_322, logic_uScriptAct_ReplaceValueAtIndexInListInt_NewValue_322, out logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_322);
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_322;
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Set_Refresh();
+         S902_ItemBuy_check = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_322;
          bool logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_322 = logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_322.Out;
          if ( logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_322 == true )
          {
@@ -620,13 +616,11 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Get_Refresh();
          List<int> list = new List<int>();
-         list.AddRange(property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245);
+         list.AddRange(S902_ItemBuy_check);
          logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_323 = list.ToArray();
          logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_323.In(logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_323, logic_uScriptAct_ReplaceValueAtIndexInListInt_Index_323, logic_uScriptAct_ReplaceValueAtIndexInListInt_NewValue_323, out logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_323);
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_323;
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Set_Refresh();
+         S902_ItemBuy_check = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_323;
          return;
       }
       else
@@ -809,9 +803,8 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_84 = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_84_Get_Refresh();
          List<int> list = new List<int>();
-         list.AddRange(property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_84);
+         list.AddRange(S902_ItemBuy_check);
          logic_uScriptAct_AccessListInt_IntList_85 = list.ToArray();
          logic_uScriptAct_AccessListInt_Index_85 = local_166_System_Int32;
          logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_85.AtIndex(logic_uScriptAct_AccessListInt_IntList_85, logic_uScriptAct_AccessListInt_Index_85, out logic_uScriptAct_AccessListInt_Value_85);
@@ -937,14 +930,12 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Get_Refresh();
          List<int> list = new List<int>();
-         list.AddRange(property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245);
+         list.AddRange(S902_ItemBuy_check);
          logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_320 = list.ToArray();
          logic_uScriptAct_ReplaceValueAtIndexInListInt_Index_320 = local_166_System_Int32;
          logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_320.In(logic_uScriptAct_ReplaceValueAtIndexInListInt_Target_320, logic_uScriptAct_ReplaceValueAtIndexInListInt_Index_320, logic_uScriptAct_ReplaceValueAtIndexInListInt_NewValue_320, out logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_320);
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245 = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_320;
-         property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_S902_ItemBuy_check_245_Set_Refresh();
+         S902_ItemBuy_check = logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_320;
          bool logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_320 = logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_320.Out;
          if ( logic_uScriptAct_ReplaceValueAtIndexInListInt_Out_320 == true )
          {
@@ -965,9 +956,8 @@ public partial class UI_controller : uScriptLogic
          {
             return;
          }
-         property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_S903_ItemBuy_Use_count_124 = property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_S903_ItemBuy_Use_count_124_Get_Refresh();
          List<float> list = new List<float>();
-         list.AddRange(property_S903_ItemBuy_Use_count_Detox_ScriptEditor_Parameter_S903_ItemBuy_Use_count_124);
+         list.AddRange(S903_ItemBuy_Use_count);
          logic_uScriptAct_AccessListFloat_FloatList_127 = list.ToArray();
          logic_uScriptAct_AccessListFloat_Index_127 = local_166_System_Int32;
          logic_uScriptAct_AccessListFloat_uScriptAct_AccessListFloat_127.AtIndex(logic_uScriptAct_AccessListFloat_FloatList_127, logic_uScriptAct_AccessListFloat_Index_127, out logic_uScriptAct_AccessListFloat_Value_127);
