@@ -9,8 +9,8 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
 
-// The six hand-written behaviours, through the program's scene; UI_state and the counters are set
-// directly where the graphs would move them.
+// The six hand-written behaviours, through the program's scene and its buttons; the counters that
+// play would move are set directly.
 public class BehaviourTests : IDisposable
 {
     static readonly string ShippedData = ParseObject.DataFile;
@@ -42,10 +42,21 @@ public class BehaviourTests : IDisposable
     // The limits may come in either order (the first plays raise _min above _max).
     static void Within(float a, float b) => Assert.InRange(Timer._TempTime, Math.Min(a, b), Math.Max(a, b));
 
-    void Go(string state, int frames = 1)
+    // From Title (the UI graph's start) through a frame of the shop into play, then frames (60 fill the bar).
+    static void Play(int frames = 60)
     {
-        Ui.UI_state = state;
+        Fixture.Frames(1);
+        Assert.True(Tap("S001_Title_Game_Play_Button"));
+        Fixture.Frames(1);
+        Assert.True(Tap("S002_ItemBuy_Game_Play_Button"));
         Fixture.Frames(frames);
+    }
+
+    // Runs the clock out, then one Result frame.
+    static void TimeOut()
+    {
+        EngineLoop.Frame(Timer._TempTime);
+        Fixture.Frames(1);
     }
 
     // Runs frames until the daily start's Parse lookup has answered (its continuation runs in a frame).
@@ -60,36 +71,32 @@ public class BehaviourTests : IDisposable
         Assert.True(daily._Finish);
     }
 
-    // A round with 0.5 gold that ends with this score and Elrevia count.
-    void Round(int score, int elrevia)
+    // A round that ends with this score and Elrevia count (gold 5 from the scene).
+    static void Round(int score, int elrevia)
     {
-        Go("Title");
-        Ui.u901_m = 0.5f;
-        Go("Game_play");
+        Play();
         Counter("Z031_Score").variable = score;
         Counter("Z041_Elrevia").variable = elrevia;
-        Go("Result");
+        TimeOut();
     }
 
     [Fact]
     public void Timer_fills_counts_down_and_runs_out_into_Result()
     {
-        Go("Title");
-        Go("Game_play", 60);
+        Play();
+        Assert.Equal(1f, Bar, 1);
         float left = Timer._TempTime;
         Fixture.Frames(60);
         Assert.Equal(left - 1f, Timer._TempTime, 3);
         Assert.Equal(Timer._TempTime / Timer._max, Bar, 3);
         EngineLoop.Frame(left);
-        Assert.Equal("Result", Ui.UI_state);
-        Assert.Equal(0f, Bar);
+        Assert.Equal(("Result", 0f), (Ui.UI_state, Bar));
     }
 
     [Fact]
     public void Timer_spends_a_time_item_before_ending()
     {
-        Go("Title");
-        Go("Game_play", 60);
+        Play();
         Counter("Z011_Item02").variable = 1;
         EngineLoop.Frame(Timer._TempTime);
         Assert.Equal(("Game_play", 0, 0f), (Ui.UI_state, Counter("Z011_Item02").variable, Bar));
@@ -105,8 +112,7 @@ public class BehaviourTests : IDisposable
     [InlineData(2f, 0f)]
     public void Timer_miss_takes_a_fixed_part_and_a_share(float left, float expected)
     {
-        Go("Title");
-        Go("Game_play", 60);
+        Play();
         Timer._TempTime = left;
         Timer.b_miss = true;
         Fixture.Frames(1);
@@ -122,8 +128,7 @@ public class BehaviourTests : IDisposable
     public void Timer_gives_the_full_limit_every_fifth_play(int plays, bool full)
     {
         PlayerPrefs.SetInt("PlayCount", plays);
-        Go("Title");
-        Go("Game_play");
+        Play(1);
         Assert.Equal(full, Timer._TempTime == Timer._max);
         Within(Timer._min, Timer._max);
     }
@@ -132,11 +137,13 @@ public class BehaviourTests : IDisposable
     public void Result_tallies_gold_best_score_and_clears_the_counters()
     {
         PlayerPrefs.SetInt("PlayCount", 9);
-        Go("Title");
-        Counter("Z021_Turn").variable = Counter("Z010_Item01").variable = Counter("Z011_Item02").variable = Counter("Z012_Item03").variable = 1;
-        Round(7, 2);
+        Play();
+        Counter("Z021_Turn").variable = Counter("Z010_Item01").variable = Counter("Z012_Item03").variable = 1;
+        Counter("Z031_Score").variable = 7;
+        Counter("Z041_Elrevia").variable = 2;
+        TimeOut();
         Assert.Equal((10, 5), (PlayerPrefs.GetInt("PlayCount"), Ui.S903_check_point));
-        Assert.Equal((0.56f, "560"), (PlayerPrefs.GetFloat("Gold"), Text("S018_User_Money_Label")));
+        Assert.Equal((5.06f, "5060"), (PlayerPrefs.GetFloat("Gold"), Text("S018_User_Money_Label")));
         Assert.True(Fixture.Obj("S020_Result").activeSelf && Fixture.Obj("S019_MainButton").activeSelf);
         Assert.False(Fixture.Obj("Z000_GameUI").activeSelf);
         Assert.All(new[] { "Z031_Score", "Z021_Turn", "Z041_Elrevia", "Z010_Item01", "Z011_Item02", "Z012_Item03" }, n => Assert.Equal(0, Counter(n).variable));
@@ -146,8 +153,8 @@ public class BehaviourTests : IDisposable
         Assert.Equal("3", Text("r_Score_count"));
         Fixture.Frames(50);
         Assert.Equal((7, "7", "7"), (PlayerPrefs.GetInt("BestScore1"), Text("r_Score_count"), Text("r_BestScore_count")));
-        Assert.True(Fixture.Obj("S019_MainButton").GetComponent<UIButton>().isEnabled);
-        Go("Title");
+        Assert.True(Tap("S019_MainButton"));
+        Fixture.Frames(1);
         Assert.True(Printed("leaderboard screen: LEADERBOARD_ID_PLACEHOLDER"));
     }
 
@@ -156,6 +163,7 @@ public class BehaviourTests : IDisposable
     {
         Round(7, 0);
         Fixture.Frames(100);
+        Assert.True(Tap("S019_MainButton"));
         EngineLoop.Printed.Clear();
         Round(0, 0);
         Assert.Equal(("0", "7"), (Text("r_Score_count"), Text("r_BestScore_count")));
@@ -164,10 +172,10 @@ public class BehaviourTests : IDisposable
     }
 
     [Theory]
-    [InlineData(ShowResult.Finished, 20, 0.62f, 19)]
-    [InlineData(ShowResult.Skipped, 20, 0.56f, 20)]
-    [InlineData(ShowResult.Failed, 20, 0.56f, 20)]
-    [InlineData(ShowResult.Finished, 0, 0.56f, 0)]
+    [InlineData(ShowResult.Finished, 20, 5.12f, 19)]
+    [InlineData(ShowResult.Skipped, 20, 5.06f, 20)]
+    [InlineData(ShowResult.Failed, 20, 5.06f, 20)]
+    [InlineData(ShowResult.Finished, 0, 5.06f, 0)]
     public void Ad_bonus_is_added_once_for_a_finished_ad(ShowResult outcome, int allowance, float gold, int left)
     {
         Advertisement.Outcome = outcome;
@@ -220,15 +228,16 @@ public class BehaviourTests : IDisposable
         PlayGamesPlatform.Instance.SignOut();
         Application.internetReachability = network;
         root = Scene.Build();
-        Go("Title");
+        Fixture.Frames(1);
         Assert.Equal(online ? "접속 완료 " + player : "인터텟 연결 안됌", Text("TestTxt"));
         Assert.Equal((online, online), (Fixture.Obj("Tutorial_Button").activeSelf, Printed("signed in as " + player)));
-        Go("Result", 3);
-        Assert.Single(EngineLoop.Printed, "achievement ACHIEVEMENT_ID_PLACEHOLDER_5 at 100%");
-        Tap("Leaderboard_Button");
-        Tap("SavedGames_Button");
-        GP.Instance.Quit();
+        Assert.True(Tap("Leaderboard_Button") && Tap("SavedGames_Button"));
         Assert.True(Printed("leaderboard screen: LEADERBOARD_ID_PLACEHOLDER") && Printed("saved games screen: Select saved game (up to 5)"));
+        Play();
+        TimeOut();
+        Fixture.Frames(2);
+        Assert.Single(EngineLoop.Printed, "achievement ACHIEVEMENT_ID_PLACEHOLDER_5 at 100%");
+        GP.Instance.Quit();
         Assert.True(Printed("signed out") && EngineLoop.QuitRequested);
     }
 
@@ -238,23 +247,21 @@ public class BehaviourTests : IDisposable
         Cysadex_Etc etc = root.GetComponent<Cysadex_Etc>();
         WaitForVersion();
         Assert.True(Tap("Updata_Button"));
-        Go("Game_setting");
-        Go("Title");
-        Assert.True(Tap("Tutorial_Button"));
-        Assert.True(Printed("open URL market://details?id=com.cymerio.SweetElrevia") && Printed("play movie SweetElrevia_T.mp4 (Hidden)"));
         Ui.u901_m = 0.75f;
-        Tap("S001_Title_Game_Play_Button");
-        Fixture.Frames(1);
-        Assert.True(Tap("S002_ItemBuy_Game_Play_Button"));
+        Play(40);
         Assert.Equal(0.75f, PlayerPrefs.GetFloat("Gold"));
-        Go("Game_play", 40);
         Assert.False(etc.ETC_ColorChange);
         Counter("Z010_Item01").variable = 1;
         Fixture.Frames(25);
         Assert.False(etc.ETC_ColorChange);
         Fixture.Frames(10);
         Assert.True(etc.ETC_ColorChange);
-        Go("Title");
+        Counter("Z010_Item01").variable = 0;
+        TimeOut();
+        Assert.True(Tap("S019_MainButton"));
+        Fixture.Frames(1);
         Assert.False(etc.ETC_ColorChange);
+        Assert.True(Tap("Tutorial_Button"));
+        Assert.True(Printed("open URL market://details?id=com.cymerio.SweetElrevia") && Printed("play movie SweetElrevia_T.mp4 (Hidden)"));
     }
 }
