@@ -54,7 +54,8 @@ namespace UnityEngine
         // What Debug.Log wrote.
         public static readonly List<string> Logged = new List<string>();
 
-        // Destroys every object and starts a new scene load: objects made now get their messages at Begin.
+        // Starts the program afresh: destroys every object and begins a scene load; objects made now get
+        // their messages at Begin.
         public static void BeginLoad()
         {
             foreach (GameObject go in s_Objects.ToArray()) Destroy(go);
@@ -64,6 +65,7 @@ namespace UnityEngine
             QuitRequested = false;
             Time.Reset();
             Input.Clear();
+            Social.SignOut();
             Loading = true;
         }
 
