@@ -1,20 +1,10 @@
 // Stand-in for the uScript stock node of this name: does the node's work with the sockets the graphs call.
 using UnityEngine;
 
-// First and Last take no notice of Index; AtIndex reads at Index, and gives null outside the list.
+// AtIndex reads at Index, and gives null outside the list.
 public class uScriptAct_AccessListGameObject : uScriptLogic
 {
     public bool Out => true;
-
-    public void First(GameObject[] GameObjectList, int Index, out GameObject Value)
-    {
-        Value = GameObjectList.Length > 0 ? GameObjectList[0] : null;
-    }
-
-    public void Last(GameObject[] GameObjectList, int Index, out GameObject Value)
-    {
-        Value = GameObjectList.Length > 0 ? GameObjectList[GameObjectList.Length - 1] : null;
-    }
 
     public void AtIndex(GameObject[] GameObjectList, int Index, out GameObject Value)
     {

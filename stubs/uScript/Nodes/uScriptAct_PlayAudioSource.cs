@@ -20,12 +20,6 @@ public class uScriptAct_PlayAudioSource : uScriptLogic
         m_Playing.Play();
     }
 
-    public void Stop(GameObject target, AudioClip audioClip)
-    {
-        AudioSource source = target.GetComponent<AudioSource>();
-        if (source != null) source.Stop();
-    }
-
     public void Update()
     {
         if (m_Playing == null) return;

@@ -3,8 +3,6 @@ using UnityEngine;
 
 public class uScriptAct_SetColor : uScriptLogic
 {
-    public bool Out => true;
-
     public void In(Color Value, out Color TargetColor)
     {
         TargetColor = Value;

@@ -1,7 +1,7 @@
 // Stand-in for the uScript stock node of this name: does the node's work with the sockets the graphs call.
 using UnityEngine;
 
-// Shows, hides or flips objects; unless IgnoreChildren, their descendants are set the same way.
+// Shows or hides objects; unless IgnoreChildren, their descendants are set the same way.
 public class uScriptAct_Toggle : uScriptLogic
 {
     public bool Out => true;
@@ -14,11 +14,6 @@ public class uScriptAct_Toggle : uScriptLogic
     public void TurnOff(GameObject[] Target, bool IgnoreChildren)
     {
         foreach (GameObject go in Target) Set(go, false, IgnoreChildren);
-    }
-
-    public void Toggle(GameObject[] Target, bool IgnoreChildren)
-    {
-        foreach (GameObject go in Target) Set(go, !go.activeSelf, IgnoreChildren);
     }
 
     static void Set(GameObject go, bool active, bool ignoreChildren)

@@ -7,13 +7,11 @@ public class uScriptCon_StringSwitch : uScriptLogic
     public bool AMatch { get; private set; }
     public bool BMatch { get; private set; }
     public bool CMatch { get; private set; }
-    public bool DMatch { get; private set; }
 
     public void In(string[] Targets, string A, string B, string C, string D)
     {
         AMatch = Array.IndexOf(Targets, A) >= 0;
         BMatch = Array.IndexOf(Targets, B) >= 0;
         CMatch = Array.IndexOf(Targets, C) >= 0;
-        DMatch = Array.IndexOf(Targets, D) >= 0;
     }
 }
