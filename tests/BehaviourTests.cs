@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using GooglePlayGames;
 using Parse;
 using UnityEngine;
 using UnityEngine.Advertisements;
@@ -225,7 +224,6 @@ public class BehaviourTests : IDisposable
     {
         bool online = network != NetworkReachability.NotReachable;
         string player = Environment.GetEnvironmentVariable("GAME_PLAYER_NAME") ?? "Player";
-        PlayGamesPlatform.Instance.SignOut();
         Application.internetReachability = network;
         root = Scene.Build();
         Fixture.Frames(1);
