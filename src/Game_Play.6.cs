@@ -185,11 +185,6 @@ public partial class Game_Play : uScriptLogic
          logic_uScriptAct_SetString_Value_65 = local_62_System_String;
          logic_uScriptAct_SetString_uScriptAct_SetString_65.In(logic_uScriptAct_SetString_Value_65, logic_uScriptAct_SetString_ToUpperCase_65, logic_uScriptAct_SetString_ToLowerCase_65, logic_uScriptAct_SetString_TrimWhitespace_65, out logic_uScriptAct_SetString_Target_65);
          Game_State = logic_uScriptAct_SetString_Target_65;
-         bool logic_uScriptAct_SetString_Out_65 = logic_uScriptAct_SetString_uScriptAct_SetString_65.Out;
-         if ( logic_uScriptAct_SetString_Out_65 == true )
-         {
-            Relay_True_309();
-         }
          return;
       }
       else

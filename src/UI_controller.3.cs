@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public partial class UI_controller : uScriptLogic
@@ -187,7 +186,6 @@ public partial class UI_controller : uScriptLogic
    }
    public void Awake()
    {
-      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_266.Finished += new EventHandler(uScriptAct_PlayAudioSource_Finished_266);
    }
    /// <summary>
    /// OnEnable has already registered by now, so Start only syncs: a button hooked there is not
@@ -224,11 +222,9 @@ public partial class UI_controller : uScriptLogic
       }
       UpdateEditorValues();
       SyncEventListeners();
-      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_266.Update();
    }
    public void OnDestroy()
    {
-      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_266.Finished -= new EventHandler(uScriptAct_PlayAudioSource_Finished_266);
    }
    private void UpdateEditorValues()
    {

@@ -104,10 +104,6 @@ public partial class UI_controller : uScriptLogic
       }
       Relay_onClick_317();
    }
-   private void uScriptAct_PlayAudioSource_Finished_266(object o, EventArgs e)
-   {
-      Relay_Finished_266();
-   }
    /// <summary>
    /// The start event fires in the master's first Update, after every Start, so the other graphs have
    /// found their objects before the screens are switched to Title.
@@ -224,9 +220,6 @@ public partial class UI_controller : uScriptLogic
       }
       Relay_TurnOff_250();
    }
-   private void Relay_Finished_266()
-   {
-   }
    private void Relay_In_263()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -275,7 +268,7 @@ public partial class UI_controller : uScriptLogic
       }
    }
    /// <summary>
-   /// The screen roots only (IgnoreChildren): children keep what the other scripts set. Result's
+   /// The screen roots with all their children (IgnoreChildren is false). Result's
    /// screen and button are hidden here because Result_controler only ever shows them.
    /// </summary>
    private void Relay_TurnOff_54()

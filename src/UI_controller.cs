@@ -104,8 +104,8 @@ public partial class UI_controller : uScriptLogic
     bool logic_uScriptAct_SetString_ToUpperCase_39 = (bool) false;
     bool logic_uScriptAct_SetString_ToLowerCase_39 = (bool) false;
     bool logic_uScriptAct_SetString_TrimWhitespace_39 = (bool) false;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_54 = (bool) true;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_55 = (bool) true;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_54 = (bool) false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_55 = (bool) false;
     
     
     // Detox Plug for Graph Methods
@@ -141,9 +141,9 @@ public partial class UI_controller : uScriptLogic
     /// SetBool nodes write this constant as their target; here it starts as true.
     /// </summary>
     bool logic_uScriptAct_SetBool_Target_69 = (bool) true;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_73 = (bool) true;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_76 = (bool) true;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_78 = (bool) true;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_73 = (bool) false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_76 = (bool) false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_78 = (bool) false;
     /// <summary>
     /// Index zero selects the first entry of the int list read by the AccessListInt node; a list
     /// with no entries has no element at this index.
@@ -285,8 +285,8 @@ public partial class UI_controller : uScriptLogic
     bool logic_uScriptAct_SetString_TrimWhitespace_213 = (bool) false;
     private System.String logic_uScriptAct_SetString_Target_213 = (System.String) "SERIALIZE_THIS";
     private UnityEngine.GameObject local_217_UnityEngine_GameObject;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_223 = (bool) true;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_226 = (bool) true;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_223 = (bool) false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_226 = (bool) false;
     bool logic_uScriptAct_SetBool_Target_234 = (bool) true;
     /// <summary>
     /// The three ReSet parameters start as true, so each reset target is asked to reset the first
@@ -309,7 +309,7 @@ public partial class UI_controller : uScriptLogic
     private int[] logic_uScriptAct_ReplaceValueAtIndexInListInt_ModifiedList_248;
     private UnityEngine.GameObject property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245 = (UnityEngine.GameObject) null;
     private UnityEngine.GameObject property_S902_ItemBuy_check_Detox_ScriptEditor_Parameter_Instance_245_previous = null;
-    bool logic_uScriptAct_Toggle_IgnoreChildren_250 = (bool) true;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_250 = (bool) false;
     System.Int32 property_variable_Detox_ScriptEditor_Parameter_variable_254 = (System.Int32) 0;
     private int logic_uScriptAct_SetInt_Value_255 = (int) 0;
     private int logic_uScriptAct_SetInt_Target_255 = (int) 0;
@@ -397,7 +397,7 @@ public partial class UI_controller : uScriptLogic
     /// </summary>
     bool logic_veldaNo_SetActive_ApplyToChildren_309 = (bool) true;
     /// <summary>
-    /// The master object whose uScript_Global raises the start event; set when the hooks are synced.
+    /// The object that raised the event currently being handled; it is null outside event handling.
     /// </summary>
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_1 = null;
     /// <summary>

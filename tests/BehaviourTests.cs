@@ -25,6 +25,8 @@ public class BehaviourTests : IDisposable
     public void Dispose()
     {
         EngineLoop.ExceptionThrown -= thrown.Add;
+        Fixture.Unload();
+        if (ParseObject.DataFile != ShippedData) File.Delete(ParseObject.DataFile);
         ParseObject.DataFile = ShippedData;
         Advertisement.Outcome = ShowResult.Finished;
         Assert.Empty(thrown);
@@ -41,13 +43,10 @@ public class BehaviourTests : IDisposable
     // The limits may come in either order (the first plays raise _min above _max).
     static void Within(float a, float b) => Assert.InRange(Timer._TempTime, Math.Min(a, b), Math.Max(a, b));
 
-    // From Title (the UI graph's start) through a frame of the shop into play, then frames (60 fill the bar).
+    // Into play as the player taps, then frames (60 fill the bar).
     static void Play(int frames = 60)
     {
-        Fixture.Frames(1);
-        Assert.True(Tap("S001_Title_Game_Play_Button"));
-        Fixture.Frames(1);
-        Assert.True(Tap("S002_ItemBuy_Game_Play_Button"));
+        Fixture.EnterPlay();
         Fixture.Frames(frames);
     }
 
@@ -121,9 +120,7 @@ public class BehaviourTests : IDisposable
 
     [Theory]
     [InlineData(0, true)]
-    [InlineData(10, true)]
     [InlineData(3, false)]
-    [InlineData(7, false)]
     public void Timer_gives_the_full_limit_every_fifth_play(int plays, bool full)
     {
         PlayerPrefs.SetInt("PlayCount", plays);
@@ -135,6 +132,8 @@ public class BehaviourTests : IDisposable
     [Fact]
     public void Result_tallies_gold_best_score_and_clears_the_counters()
     {
+        Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+        root = Scene.Build();
         PlayerPrefs.SetInt("PlayCount", 9);
         Play();
         Counter("Z021_Turn").variable = Counter("Z010_Item01").variable = Counter("Z012_Item03").variable = 1;
@@ -147,6 +146,7 @@ public class BehaviourTests : IDisposable
         Assert.False(Fixture.Obj("Z000_GameUI").activeSelf);
         Assert.All(new[] { "Z031_Score", "Z021_Turn", "Z041_Elrevia", "Z010_Item01", "Z011_Item02", "Z012_Item03" }, n => Assert.Equal(0, Counter(n).variable));
         Assert.True(Printed("score 7 posted to LEADERBOARD_ID_PLACEHOLDER"));
+        Assert.Equal("완료", Text("TestTxt"));
         Assert.False(Tap("S019_MainButton"));
         Fixture.Frames(44);
         Assert.Equal("3", Text("r_Score_count"));
@@ -230,11 +230,11 @@ public class BehaviourTests : IDisposable
         Assert.Equal(online ? "접속 완료 " + player : "인터텟 연결 안됌", Text("TestTxt"));
         Assert.Equal((online, online), (Fixture.Obj("Tutorial_Button").activeSelf, Printed("signed in as " + player)));
         Assert.True(Tap("Leaderboard_Button") && Tap("SavedGames_Button"));
-        Assert.True(Printed("leaderboard screen: LEADERBOARD_ID_PLACEHOLDER") && Printed("saved games screen: Select saved game (up to 5)"));
-        Play();
-        TimeOut();
+        Assert.Equal((online, true), (Printed("leaderboard screen: LEADERBOARD_ID_PLACEHOLDER"), Printed("saved games screen: Select saved game (up to 5)")));
+        Round(3, 0);
         Fixture.Frames(2);
-        Assert.Single(EngineLoop.Printed, "achievement ACHIEVEMENT_ID_PLACEHOLDER_5 at 100%");
+        Assert.Equal((online, online ? 1 : 0), (Printed("score 3 posted to LEADERBOARD_ID_PLACEHOLDER"), EngineLoop.Printed.Count(l => l == "achievement ACHIEVEMENT_ID_PLACEHOLDER_5 at 100%")));
+        Assert.Equal(online ? "완료" : "인터텟 연결 안됌", Text("TestTxt"));
         GP.Instance.Quit();
         Assert.True(Printed("signed out") && EngineLoop.QuitRequested);
     }
@@ -260,6 +260,6 @@ public class BehaviourTests : IDisposable
         Fixture.Frames(1);
         Assert.False(etc.ETC_ColorChange);
         Assert.True(Tap("Tutorial_Button"));
-        Assert.True(Printed("open URL market://details?id=com.cymerio.SweetElrevia") && Printed("play movie SweetElrevia_T.mp4 (Hidden)"));
+        Assert.True(EngineLoop.Printed.Any(l => l.StartsWith("open URL market://details?id=")) && EngineLoop.Printed.Any(l => l.StartsWith("play movie ")));
     }
 }

@@ -1,9 +1,10 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The block graph, through block_Controller_Component on the program's scene.</summary>
-public class BlockTests
+public class BlockTests : IDisposable
 {
     // Game_Play's deal value for Game_State and its deal token for block_State.
     const string Deal = "Deal";
@@ -11,18 +12,20 @@ public class BlockTests
     Game_Play_Component play;
     UI_controller_Component ui;
 
-    // The scene in play, then every block holds 1 and every slot shows `slot`: each tap is right
-    // (slot 1) or wrong.
+    public void Dispose()
+    {
+        Fixture.Unload();
+    }
+
+    // The scene in play after its deal, then every block holds 1 and every slot shows `slot`: each
+    // tap is right (slot 1) or wrong.
     void Play(int slot)
     {
         GameObject root = Fixture.Load();
-        Fixture.Frames(2);
         play = root.GetComponent<Game_Play_Component>();
         ui = root.GetComponent<UI_controller_Component>();
-        ui.UI_state = "Game_play";
-        Fixture.Obj("Z000_GameUI").SetActive(true);
+        Fixture.EnterPlay();
         Fixture.Frames(3);
-        play.Game_State = "Play";
         for (int r = 1; r <= 3; r++)
         {
             Fixture.Obj("Slot0" + r).GetComponent<slot_Controller_Component>().Slit_variable = slot;

@@ -16,9 +16,24 @@ static class Fixture
         return Scene.Build();
     }
 
+    // Deletes the preferences file of the last Load.
+    public static void Unload()
+    {
+        File.Delete(PlayerPrefs.FilePath);
+    }
+
     public static void Frames(int count)
     {
         for (int i = 0; i < count; i++) EngineLoop.Frame();
+    }
+
+    // From Title (the UI graph's start) through a frame of the shop into play, as the player taps.
+    public static void EnterPlay()
+    {
+        Frames(1);
+        Assert.True(EngineLoop.Tap(Obj("S001_Title_Game_Play_Button")));
+        Frames(1);
+        Assert.True(EngineLoop.Tap(Obj("S002_ItemBuy_Game_Play_Button")));
     }
 
     public static GameObject Obj(string name)

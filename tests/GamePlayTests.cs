@@ -1,9 +1,10 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The Game_Play graph on the program's scene: the deal, the spin button, the reset.</summary>
-public class GamePlayTests
+public class GamePlayTests : IDisposable
 {
     GameObject root = Fixture.Load();
     Game_Play_Component gp;
@@ -16,13 +17,15 @@ public class GamePlayTests
         dealValue = gp.Game_State;
     }
 
-    // Title -> shop -> play as a player does; UI_state is set as well while the UI graph is not there.
-    void EnterPlay()
+    public void Dispose()
     {
-        EngineLoop.Tap(Fixture.Obj("S001_Title_Game_Play_Button"));
-        Fixture.Frames(1);
-        EngineLoop.Tap(Fixture.Obj("S002_ItemBuy_Game_Play_Button"));
-        root.GetComponent<UI_controller_Component>().UI_state = "Game_play";
+        Fixture.Unload();
+    }
+
+    // Title -> shop -> play as a player does, and the frame that deals.
+    static void EnterPlay()
+    {
+        Fixture.EnterPlay();
         Fixture.Frames(1);
     }
 
@@ -97,9 +100,10 @@ public class GamePlayTests
     }
 
     [Fact]
-    public void Game_State_back_to_the_deal_value_deals_a_new_board()
+    public void Game_State_back_to_the_deal_value_deals_a_new_board_and_leaves_the_spin_delay()
     {
         EnterPlay();
+        Assert.True(EngineLoop.Tap(gp.Z_Spin_Button));
         foreach (GameObject block in gp.Z_block_list) block.GetComponent<block_Controller_Component>().block_number = 0;
         gp.A02_Elrevia_Check[0] = 3;
 
@@ -107,6 +111,7 @@ public class GamePlayTests
         Fixture.Frames(1);
 
         AssertDealt();
+        Assert.False(SpinEnabled);
     }
 
     [Fact]

@@ -1,7 +1,8 @@
+using System;
 using UnityEngine;
 using Xunit;
 
-public class SlotTests
+public class SlotTests : IDisposable
 {
     static GameObject master;
 
@@ -10,17 +11,21 @@ public class SlotTests
         return Fixture.Obj(name).GetComponent<slot_Controller_Component>();
     }
 
-    // Loads the scene, runs past start-up and a Title frame (which resets Cysadex_Etc's blink, here
-    // held so the test sets it), then puts the master in the given screen with the slots' HUD shown
-    // and the re-spin counter at the given count.
+    public void Dispose()
+    {
+        Fixture.Unload();
+    }
+
+    // Loads the scene, runs a Title frame (which resets Cysadex_Etc's blink, here held so the test
+    // sets it), stays on the Title or enters play as the player taps, then sets the re-spin counter.
     static slot_Controller_Component Play(string state, int respins)
     {
         master = Fixture.Load();
         master.GetComponent<Cysadex_Etc>().CheakTime = 1000f;
-        master.GetComponent<UI_controller_Component>().UI_state = "Title";
+        Fixture.Frames(1);
+        if (state == "Game_play") Fixture.EnterPlay();
         Fixture.Frames(2);
-        master.GetComponent<UI_controller_Component>().UI_state = state;
-        Fixture.Obj("Z000_GameUI").SetActive(true);
+        Assert.Equal(state, master.GetComponent<UI_controller_Component>().UI_state);
         slot_Controller_Component slot = Slot("Slot02");
         slot.game_slot_spin.GetComponent<Game_subUi_Component>().variable = respins;
         return slot;
@@ -34,7 +39,7 @@ public class SlotTests
     }
 
     [Fact]
-    public void SpinStateStopsWithALetterInOneToNumberMax()
+    public void Spin_state_stops_with_a_letter_in_one_to_number_max()
     {
         Play("Game_play", 0);
         int max = master.GetComponent<Game_Play_Component>().number_max;
@@ -54,7 +59,7 @@ public class SlotTests
     [InlineData("Game_play", 2, true)]
     [InlineData("Game_play", 0, false)]
     [InlineData("Title", 2, false)]
-    public void TapReSpinsTheSlotOnlyWithAnItemDuringPlay(string state, int respins, bool spins)
+    public void Tap_re_spins_the_slot_only_with_an_item_during_play(string state, int respins, bool spins)
     {
         slot_Controller_Component slot = Play(state, respins);
         Game_subUi_Component item = slot.game_slot_spin.GetComponent<Game_subUi_Component>();
@@ -76,7 +81,7 @@ public class SlotTests
     [InlineData(1, true, true)]
     [InlineData(1, false, false)]
     [InlineData(0, true, false)]
-    public void SpriteBlinksWithColorChangeOnlyWhileAReSpinIsHeld(int respins, bool colorChange, bool changed)
+    public void Sprite_blinks_with_color_change_only_while_a_re_spin_is_held(int respins, bool colorChange, bool changed)
     {
         slot_Controller_Component slot = Play("Game_play", respins);
         slot.normal = new Color(0f, 1f, 0f, 1f);

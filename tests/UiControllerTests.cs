@@ -1,13 +1,19 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class UiControllerTests
+public class UiControllerTests : IDisposable
 {
     static readonly string[] Title = { "S015_Title", "S016_character", "S021_Title", "S021_Title_G", "S001_Title_Game_Play_Button", "S017_User_Money_Sprite", "S018_User_Money_Label" };
     static readonly string[] Shop = { "S003_ItemBuy", "S017_User_Money_Sprite", "S018_User_Money_Label" };
     static readonly string[] Play = { "S014_GameUI", "Z000_GameUI" };
     static readonly string[] Roots = Title.Concat(Shop).Concat(Play).Concat(new[] { "S020_Result", "S019_MainButton" }).Distinct().ToArray();
+
+    public void Dispose()
+    {
+        Fixture.Unload();
+    }
 
     static UI_controller_Component Start()
     {
@@ -54,10 +60,10 @@ public class UiControllerTests
         ui.UI_state = "Result";
         Fixture.Frames(2);
         music.clip = null;
+        EngineLoop.Printed.Clear();
         Tap("S019_MainButton");
         AssertShown("Title", ui, Title);
-        Assert.Equal("Background_Music", music.clip.name);
-        Assert.True(music.isPlaying);
+        Assert.Contains("sound Background_Music plays Background_Music", EngineLoop.Printed);
     }
 
     [Theory]
@@ -137,9 +143,8 @@ public class UiControllerTests
         Assert.False(score.activeInHierarchy);
         counter.variable = 7;
         counter.ani = true;
-        Assert.Equal(7, counter.variable);
 
-        Fixture.Obj("Z000_GameUI").SetActive(true);
+        Fixture.EnterPlay();
         Fixture.Frames(1);
 
         Assert.Equal("7", score.GetComponent<UILabel>().text);

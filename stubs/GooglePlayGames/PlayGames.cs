@@ -1,6 +1,6 @@
 // Stand-in for the Google Play Games plug-in: configuration, activation, sign-out, token, and the
-// leaderboard and saved-game screens, which print what they would show. Sign-in itself goes
-// through UnityEngine.Social's local user.
+// leaderboard (for a signed-in player only) and saved-game screens, which print what they would
+// show. Sign-in itself goes through UnityEngine.Social's local user.
 using System;
 using UnityEngine;
 using GooglePlayGames.BasicApi;
@@ -20,7 +20,6 @@ namespace GooglePlayGames
         }
 
         static PlayGamesPlatform s_Instance;
-        PlayGamesClientConfiguration m_Configuration;
 
         public static bool DebugLogEnabled { get; set; }
 
@@ -30,7 +29,6 @@ namespace GooglePlayGames
 
         public static void InitializeInstance(PlayGamesClientConfiguration configuration)
         {
-            Instance.m_Configuration = configuration;
         }
 
         public static PlayGamesPlatform Activate()
@@ -52,7 +50,7 @@ namespace GooglePlayGames
 
         public void ShowLeaderboardUI(string leaderboardId)
         {
-            EngineLoop.Print("leaderboard screen: " + leaderboardId);
+            if (Social.localUser.authenticated) EngineLoop.Print("leaderboard screen: " + leaderboardId);
         }
     }
 }
@@ -61,21 +59,16 @@ namespace GooglePlayGames.BasicApi
 {
     public struct PlayGamesClientConfiguration
     {
-        public bool EnableSavedGames { get; private set; }
-
         public class Builder
         {
-            bool m_SavedGames;
-
             public Builder EnableSavedGames()
             {
-                m_SavedGames = true;
                 return this;
             }
 
             public PlayGamesClientConfiguration Build()
             {
-                return new PlayGamesClientConfiguration { EnableSavedGames = m_SavedGames };
+                return new PlayGamesClientConfiguration();
             }
         }
     }

@@ -147,7 +147,7 @@ namespace UnityEngine
             {
                 foreach (Behaviour b in g.m_Components.OfType<Behaviour>().ToList())
                 {
-                    if (b.m_Awoken && b.enabled) Invoke(b, "OnDisable");
+                    if (b.m_Awoken) Invoke(b, "OnDisable");
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace UnityEngine
                 b.m_Awoken = true;
                 Invoke(b, "Awake");
             }
-            if (b.enabled && !b.m_Destroyed) Invoke(b, "OnEnable");
+            if (!b.m_Destroyed) Invoke(b, "OnEnable");
         }
 
         // The object and every descendant that is itself active.
@@ -183,7 +183,7 @@ namespace UnityEngine
 
         static bool IsLive(Behaviour b)
         {
-            return !b.m_Destroyed && b.enabled && b.gameObject.activeInHierarchy;
+            return !b.m_Destroyed && b.gameObject.activeInHierarchy;
         }
 
         static IEnumerable<Behaviour> Live()
@@ -214,7 +214,7 @@ namespace UnityEngine
         {
             if (c is Behaviour b && b.m_Awoken)
             {
-                if (active && b.enabled) Invoke(b, "OnDisable");
+                if (active) Invoke(b, "OnDisable");
                 Invoke(b, "OnDestroy");
             }
             c.m_Destroyed = true;

@@ -40,11 +40,6 @@ namespace UnityEngine
             return base.GetHashCode();
         }
 
-        public override string ToString()
-        {
-            return name;
-        }
-
         public static Object FindObjectOfType(Type type)
         {
             return EngineLoop.FindObjectOfType(type);
@@ -53,11 +48,6 @@ namespace UnityEngine
         // One scene is ever loaded here, so nothing is unloaded either.
         public static void DontDestroyOnLoad(Object target)
         {
-        }
-
-        public static void Destroy(Object obj)
-        {
-            DestroyImmediate(obj);
         }
 
         public static void DestroyImmediate(Object obj)
@@ -80,10 +70,6 @@ namespace UnityEngine
             EngineLoop.Register(this);
         }
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public Transform transform { get; }
 
         public GameObject gameObject => this;
@@ -92,10 +78,9 @@ namespace UnityEngine
 
         public bool activeInHierarchy => m_ActiveSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
-        // The Unity 4 property: reads and sets the object's own active flag.
+        // The Unity 4 property: sets the object's own active flag.
         public bool active
         {
-            get { return m_ActiveSelf; }
             set { SetActive(value); }
         }
 
@@ -152,8 +137,6 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
 
-        public Transform transform => gameObject.transform;
-
         public override string name
         {
             get { return gameObject.name; }
@@ -164,29 +147,12 @@ namespace UnityEngine
         {
             return gameObject.GetComponent<T>();
         }
-
-        public void SendMessage(string methodName)
-        {
-            gameObject.SendMessage(methodName);
-        }
     }
 
     public class Behaviour : Component
     {
-        bool m_Enabled = true;
         internal bool m_Awoken;
         internal bool m_Started;
-
-        public bool enabled
-        {
-            get { return m_Enabled; }
-            set
-            {
-                if (value == m_Enabled) return;
-                m_Enabled = value;
-                if (m_Awoken && gameObject.activeInHierarchy) EngineLoop.Invoke(this, value ? "OnEnable" : "OnDisable");
-            }
-        }
     }
 
     public class MonoBehaviour : Behaviour

@@ -136,7 +136,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0,
         Escape = 27
     }
 
@@ -171,17 +170,13 @@ namespace UnityEngine
 
         public bool loop { get; set; }
 
-        public bool isPlaying { get; private set; }
-
         public void Play()
         {
-            isPlaying = true;
             EngineLoop.Print("sound " + name + " plays " + (clip == null ? "nothing" : clip.name) + (loop ? " (loop)" : ""));
         }
 
         public void Stop()
         {
-            isPlaying = false;
         }
     }
 

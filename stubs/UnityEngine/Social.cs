@@ -1,6 +1,7 @@
 // Stand-in for Unity's Social API (UnityEngine.Social, UnityEngine.SocialPlatforms) as Play Games
 // serves it: sign-in succeeds with the player name of the setting GAME_PLAYER_NAME; scores and
-// achievements are recorded in EngineLoop.Printed and answered true.
+// achievements are recorded in EngineLoop.Printed only for a signed-in player, and the callback
+// answers whether one is signed in.
 using System;
 using UnityEngine.SocialPlatforms;
 
@@ -51,14 +52,14 @@ namespace UnityEngine
 
         public static void ReportScore(long score, string board, Action<bool> callback)
         {
-            EngineLoop.Print("score " + score + " posted to " + board);
-            callback(true);
+            if (s_LocalUser.authenticated) EngineLoop.Print("score " + score + " posted to " + board);
+            callback(s_LocalUser.authenticated);
         }
 
         public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
         {
-            EngineLoop.Print("achievement " + achievementID + " at " + progress + "%");
-            callback(true);
+            if (s_LocalUser.authenticated) EngineLoop.Print("achievement " + achievementID + " at " + progress + "%");
+            callback(s_LocalUser.authenticated);
         }
     }
 }

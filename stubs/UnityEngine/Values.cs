@@ -20,11 +20,6 @@ namespace UnityEngine
         {
             return (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y));
         }
-
-        public override string ToString()
-        {
-            return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ")";
-        }
     }
 
     public struct Vector3
@@ -56,31 +51,6 @@ namespace UnityEngine
         {
             return new Vector3(a.x * d, a.y * d, a.z * d);
         }
-
-        public static bool operator ==(Vector3 a, Vector3 b)
-        {
-            return a.x == b.x && a.y == b.y && a.z == b.z;
-        }
-
-        public static bool operator !=(Vector3 a, Vector3 b)
-        {
-            return !(a == b);
-        }
-
-        public override bool Equals(object o)
-        {
-            return o is Vector3 v && v == this;
-        }
-
-        public override int GetHashCode()
-        {
-            return (x, y, z).GetHashCode();
-        }
-
-        public override string ToString()
-        {
-            return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ")";
-        }
     }
 
     public struct Color
@@ -101,31 +71,6 @@ namespace UnityEngine
         public static Color black => new Color(0, 0, 0, 1);
 
         public static Color white => new Color(1, 1, 1, 1);
-
-        public static bool operator ==(Color x, Color y)
-        {
-            return x.r == y.r && x.g == y.g && x.b == y.b && x.a == y.a;
-        }
-
-        public static bool operator !=(Color x, Color y)
-        {
-            return !(x == y);
-        }
-
-        public override bool Equals(object o)
-        {
-            return o is Color c && c == this;
-        }
-
-        public override int GetHashCode()
-        {
-            return (r, g, b, a).GetHashCode();
-        }
-
-        public override string ToString()
-        {
-            return "RGBA(" + r.ToString("F3") + ", " + g.ToString("F3") + ", " + b.ToString("F3") + ", " + a.ToString("F3") + ")";
-        }
     }
 
     public static class Random

@@ -51,7 +51,6 @@ public static class uScriptDebug
 {
     public enum Type
     {
-        Message,
         Warning,
         Error
     }
