@@ -222,7 +222,6 @@ public static class Scene
         ui.Z041_Elrevia = Object("Z041_Elrevia");
         ui.Z042_Elrevia_Label = Object("Z042_Elrevia_Label");
         ui.Z999_Game_text = Object("Z999_Game_text");
-        ui.Z999_OX = EngineLoop.Objects.Where(go => go.name == "Z10_Answer" || go.name == "Z11_Wrong").ToArray();
         ui.Quit = Object("Quit");
         ui.no = Object("no");
         ui.Updata = Object("Updata");
@@ -232,7 +231,6 @@ public static class Scene
         ui.S902_ItemBuy_check = new int[3];
         ui.S903_ItemBuy_Use_count = new float[] { 1f, 2f, 3f };
         ui.S903_check_point = 3;
-        ui.Z_Button_color = new Color(0.5f, 0.5f, 0.5f, 1f);
     }
 
     // Z99_Temp_block, Spin_Button_bg and z99_Slot01..03 the graph finds by name at start.

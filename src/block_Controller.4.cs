@@ -1,12 +1,12 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 public partial class block_Controller : uScriptLogic
 {
    // The lines through the block's cell (0-2 rows, 3-5 columns, 6-7 diagonals), set in the scene.
    public int[] I_List = new int[0];
-   // Game_Play's deal token for block_State (its local_19) and deal value for Game_State (its local_9).
+   // Game_Play's deal token for block_State (the value of its SetString node 179) and deal value for
+   // Game_State (its local_9).
    string local_deal_block_State_System_String = "Deal";
    string local_deal_Game_State_System_String = "Deal";
    string property_block_State_Detox_ScriptEditor_Parameter_block_State_3 = "";

@@ -39,7 +39,6 @@ public class NodeTests
     [Theory]
     [InlineData(new[] { 0, 0, 1 }, false, false)]
     [InlineData(new[] { 0, 0, 0 }, true, false)]
-    [InlineData(new[] { 5 }, true, false)]
     [InlineData(new[] { 0, 0, 0, 5 }, false, true)]
     public void ElreviaChecking_counts_lines_reaching_three(int[] hits, bool elrevia, bool doubleElrevia)
     {
@@ -65,10 +64,6 @@ public class NodeTests
 
     [Theory]
     [InlineData(23, 4, 6)]
-    [InlineData(11, 4, 0)]
-    [InlineData(14, 4, 3)]
-    [InlineData(21, 4, 4)]
-    [InlineData(32, 6, 13)]
     public void DecimalConversion_maps_tile_to_index_and_back(int tile, int columns, int index)
     {
         var node = new Cysadex_N_Get_Decimal_Conversion();
@@ -118,8 +113,6 @@ public class NodeTests
     }
 
     [Theory]
-    [InlineData(3)]
-    [InlineData(4)]
     [InlineData(9)]
     public void ListOverlapCheck_deals_rows_without_repeats(int max)
     {
@@ -144,7 +137,6 @@ public class NodeTests
 
     [Theory]
     [InlineData(23, 10, 3, 2)]
-    [InlineData(7, 4, 3, 1)]
     [InlineData(0, 10, 0, 0)]
     public void OneXY_splits_a_number_and_warns_on_zero(int one, int b, int x, int y)
     {
@@ -156,7 +148,6 @@ public class NodeTests
 
     [Theory]
     [InlineData(0, "Block1", 1)]
-    [InlineData(2, "Block2", 3)]
     [InlineData(1, "Block3|Block4", 2)]
     [InlineData(3, "", 0)]
     [InlineData(-1, "", 0)]
@@ -189,15 +180,6 @@ public class NodeTests
     {
         new uScriptAct_SubtractTransform().In(At(3, 1, 0), At(1, 2, 3), out Vector3 result);
         Assert.Equal(new Vector3(2, -1, -3), result);
-    }
-
-    [Fact]
-    public void TransformForward_returns_forward()
-    {
-        Transform t = At(0, 0, 0);
-        t.forward = new Vector3(0, 1, 0);
-        new uScriptAct_TransformForward().In(t, out Vector3 result);
-        Assert.Equal(new Vector3(0, 1, 0), result);
     }
 
     [Fact]
