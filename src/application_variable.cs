@@ -22,7 +22,7 @@ public class application_variable : MonoBehaviour {
 			Debug.Log("접속 날짜 세이브 완료  :  " + PlayerPrefs.GetString("AccessDay"));
 			ParseQuery<ParseObject> query = ParseObject.GetQuery(_ParseObject);
 			// The lookup runs asynchronously; _Finish and the version comparison happen only when
-			// it finishes.
+			// it finishes, back on the main thread.
 			query.GetAsync(_ParseObjectID).ContinueWith(t => {
 				ParseObject ChangeObject = t.Result;
 				string Text = ChangeObject.Get<string>(_ValueName);
@@ -31,7 +31,7 @@ public class application_variable : MonoBehaviour {
 				_Finish = true;
 				test();
 				return;
-			});
+			}, System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
 		}
 		if(PlayerPrefs.GetString("start") == string.Empty){
 			// 어플을 처음 실행했을때의 처리

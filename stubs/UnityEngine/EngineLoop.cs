@@ -1,43 +1,34 @@
 // Stand-in for the Unity engine's player loop and scene. It keeps the loaded objects and sends the
 // engine's messages as Unity does: Awake and OnEnable when an object becomes active, Start before a
 // behaviour's first Update, then FixedUpdate, Update and LateUpdate each frame; OnDisable and
-// OnDestroy when it goes. Scripts run on the main thread: a task continuation a script schedules
-// (Parse's ContinueWith) runs there too, at the start of a frame. A host (the example, or a test) builds the scene between BeginLoad and
+// OnDestroy when it goes. Scripts run on the main thread, whose SynchronizationContext runs the work
+// posted to it (a task continuation scheduled there) at the start of a frame; other threads are the
+// thread pool's. A host (the example, or a test) builds the scene between BeginLoad and
 // Begin, then runs frames and delivers taps and keys.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading.Tasks;
+using System.Threading;
 
 namespace UnityEngine
 {
     public static class EngineLoop
     {
         static readonly List<GameObject> s_Objects = new List<GameObject>();
-        sealed class MainThread : TaskScheduler
+        sealed class MainThread : SynchronizationContext
         {
-            readonly ConcurrentQueue<Task> m_Queue = new ConcurrentQueue<Task>();
+            readonly ConcurrentQueue<(SendOrPostCallback, object)> m_Queue = new ConcurrentQueue<(SendOrPostCallback, object)>();
 
-            protected override void QueueTask(Task task)
+            public override void Post(SendOrPostCallback d, object state)
             {
-                m_Queue.Enqueue(task);
-            }
-
-            protected override bool TryExecuteTaskInline(Task task, bool taskWasPreviouslyQueued)
-            {
-                return !taskWasPreviouslyQueued && TryExecuteTask(task);
-            }
-
-            protected override IEnumerable<Task> GetScheduledTasks()
-            {
-                return m_Queue.ToArray();
+                m_Queue.Enqueue((d, state));
             }
 
             internal void RunQueued()
             {
-                while (m_Queue.TryDequeue(out Task task)) TryExecuteTask(task);
+                while (m_Queue.TryDequeue(out var work)) Run(() => work.Item1(work.Item2));
             }
         }
 
@@ -45,6 +36,9 @@ namespace UnityEngine
         static readonly Dictionary<(Type, string), MethodInfo> s_Methods = new Dictionary<(Type, string), MethodInfo>();
 
         public static bool Loading { get; private set; }
+
+        // The thread the host runs the engine on.
+        internal static int MainThreadId { get; private set; }
 
         public static bool QuitRequested { get; internal set; }
 
@@ -58,6 +52,7 @@ namespace UnityEngine
         // their messages at Begin.
         public static void BeginLoad()
         {
+            MainThreadId = Environment.CurrentManagedThreadId;
             foreach (GameObject go in s_Objects.ToArray()) Destroy(go);
             s_Objects.Clear();
             Printed.Clear();
@@ -81,6 +76,7 @@ namespace UnityEngine
 
         public static void Frame(float deltaTime = 1f / 60f)
         {
+            MainThreadId = Environment.CurrentManagedThreadId;
             Time.Advance(deltaTime);
             s_MainThread.RunQueued();
             List<Behaviour> pending;
@@ -272,14 +268,31 @@ namespace UnityEngine
                 s_Methods[(type, message)] = method;
             }
             if (method == null) return;
-            Task run = new Task(() => method.Invoke(c, null));
-            run.RunSynchronously(s_MainThread);
-            if (run.IsFaulted)
+            try
+            {
+                Run(() => method.Invoke(c, null));
+            }
+            catch (TargetInvocationException run)
             {
                 // As in Unity, an exception in one script is logged and the loop goes on.
-                Exception e = run.Exception.InnerException.InnerException;
+                Exception e = run.InnerException;
                 Debug.Log(type.Name + "." + message + ": " + e);
                 ExceptionThrown?.Invoke(e);
+            }
+        }
+
+        // Runs script code with the main thread's SynchronizationContext current.
+        static void Run(Action script)
+        {
+            SynchronizationContext host = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(s_MainThread);
+            try
+            {
+                script();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(host);
             }
         }
 

@@ -84,8 +84,10 @@ namespace UnityEngine
             set { SetActive(value); }
         }
 
+        // As in Unity, only the main thread may call it.
         public void SetActive(bool value)
         {
+            if (Environment.CurrentManagedThreadId != EngineLoop.MainThreadId) throw new InvalidOperationException("SetActive can only be called from the main thread.");
             if (value == m_ActiveSelf) return;
             bool was = activeInHierarchy;
             m_ActiveSelf = value;
