@@ -35,8 +35,8 @@ public class CYSADEX_Ads : MonoBehaviour
         {
             if (Advertisement.IsReady())
             {
+                AD_UnityAdsReady = true;
             }
-            AD_UnityAdsReady = true;
         }
     }
 

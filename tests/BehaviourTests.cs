@@ -29,6 +29,7 @@ public class BehaviourTests : IDisposable
         if (ParseObject.DataFile != ShippedData) File.Delete(ParseObject.DataFile);
         ParseObject.DataFile = ShippedData;
         Advertisement.Outcome = ShowResult.Finished;
+        Advertisement.Loaded = true;
         Assert.Empty(thrown);
     }
 
@@ -175,9 +176,11 @@ public class BehaviourTests : IDisposable
     [InlineData(ShowResult.Skipped, 20, 5.06f, 20)]
     [InlineData(ShowResult.Failed, 20, 5.06f, 20)]
     [InlineData(ShowResult.Finished, 0, 5.06f, 0)]
-    public void Ad_bonus_is_added_once_for_a_finished_ad(ShowResult outcome, int allowance, float gold, int left)
+    [InlineData(ShowResult.Finished, 20, 5.06f, 20, false)]
+    public void Ad_bonus_is_added_once_for_a_finished_ad(ShowResult outcome, int allowance, float gold, int left, bool loaded = true)
     {
         Advertisement.Outcome = outcome;
+        Advertisement.Loaded = loaded;
         Fixture.Frames(1);
         PlayerPrefs.SetInt("UnityAds", allowance);
         Round(0, 2);
@@ -185,7 +188,7 @@ public class BehaviourTests : IDisposable
         Fixture.Frames(1);
         Tap("AD_Button");
         Fixture.Frames(1);
-        Assert.Equal(allowance > 0, Printed("ad shown (rewardedVideo): " + outcome));
+        Assert.Equal(allowance > 0 && loaded, Printed("ad shown (rewardedVideo): " + outcome));
         Assert.Equal((gold, left), (PlayerPrefs.GetFloat("Gold"), PlayerPrefs.GetInt("UnityAds")));
         Assert.Equal(((int)Math.Round(gold * 1000)).ToString(), Text("S018_User_Money_Label"));
     }

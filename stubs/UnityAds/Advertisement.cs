@@ -1,5 +1,6 @@
-// Stand-in for the Unity Ads service: ready once initialised; Show prints the ad and answers with
-// the outcome of the setting GAME_AD_RESULT (Finished, the default, Skipped or Failed).
+// Stand-in for the Unity Ads service: ready once initialised while an ad is loaded (always, unless a
+// test says none is); Show prints the ad and answers with the outcome of the setting GAME_AD_RESULT
+// (Finished, the default, Skipped or Failed).
 using System;
 
 namespace UnityEngine.Advertisements
@@ -22,6 +23,8 @@ namespace UnityEngine.Advertisements
 
         public static ShowResult Outcome { get; set; } = Enum.TryParse(Environment.GetEnvironmentVariable("GAME_AD_RESULT"), out ShowResult r) ? r : ShowResult.Finished;
 
+        public static bool Loaded { get; set; } = true;
+
         public static void Initialize(string appId, bool testMode)
         {
             s_Initialized = true;
@@ -29,7 +32,7 @@ namespace UnityEngine.Advertisements
 
         public static bool IsReady()
         {
-            return s_Initialized;
+            return s_Initialized && Loaded;
         }
 
         public static void Show(string zoneId, ShowOptions options)
