@@ -171,8 +171,8 @@ public class GP : SingletonMonoBehaviour<GP>
            
     }
     /// <summary>
-    /// Achievements inside an equality check fire only when PlayCount is exactly 5, 10, 20 or 30;
-    /// the others are reported on every call.
+    /// The play-count achievements fire only when PlayCount is exactly 5, 10, 20 or 30; the third
+    /// is reported on every call.
     /// </summary>
     public void SetAchievement(int PlayCount)
     {
@@ -215,7 +215,7 @@ public class GP : SingletonMonoBehaviour<GP>
         }
         if (PlayCount == 30)
         {
-            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_2", 100.0f, (bool success) =>
+            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_5", 100.0f, (bool success) =>
             {
                 if (success)
                 {
@@ -230,20 +230,26 @@ public class GP : SingletonMonoBehaviour<GP>
 
             }
         });
-        Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_4", 100.0f, (bool success) =>
+        if (PlayCount == 20)
         {
-            if (success)
+            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_4", 100.0f, (bool success) =>
             {
+                if (success)
+                {
 
-            }
-        });
-        Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_5", 100.0f, (bool success) =>
+                }
+            });
+        }
+        if (PlayCount == 30)
         {
-            if (success)
+            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_5", 100.0f, (bool success) =>
             {
+                if (success)
+                {
 
-            }
-        });
+                }
+            });
+        }
     }
     
 }
