@@ -93,10 +93,9 @@ public class Cysadex_N_Get_Position_Number : uScriptLogic
         result_x_Distance = Vector2.Distance(Pos_TL, receive_x);
         result_y_Distance = Vector2.Distance(Pos_TL, receive_y);
 
-        // The cast truncates toward zero. A target exactly on the far edge gives X_count, one past
-        // the last cell.
-        ResultX = (int)((result_x_Distance / Position_x_Distance) * X_count);
-        ResultY = (int)((result_y_Distance / Position_y_Distance) * Y_count);
+        // The cast truncates toward zero. A target exactly on the far edge falls in the last cell.
+        ResultX = System.Math.Min((int)((result_x_Distance / Position_x_Distance) * X_count), X_count - 1);
+        ResultY = System.Math.Min((int)((result_y_Distance / Position_y_Distance) * Y_count), Y_count - 1);
 
         // This builds the tile number as row*10 + column, both 1-based; for example, rX 2 and rY 0
         // give 13. It assumes fewer than ten columns.

@@ -113,8 +113,7 @@ public class Cysadex_N_Get_Spawn_Tile_Check : uScriptLogic
 
         if (Control_Direction == 2)
         {
-            // Direction 2 scans rows from the bottom up. The cap is still Y_Tile rather than
-            // X_Tile.
+            // Direction 2 scans rows from the bottom up, so the cap is one row, X_Tile.
             for (int i = Y_Tile; i >= 1; i--)
             {
                 for (int j = 1; j <= X_Tile; j++)
@@ -136,7 +135,7 @@ public class Cysadex_N_Get_Spawn_Tile_Check : uScriptLogic
                     if (Tile_List[One_Temp] == 0)
                     {
                         _result = Result_List.ToArray();
-                        if (_result.Length < Y_Tile)
+                        if (_result.Length < X_Tile)
                         {
                             Result_List.Add(One);
                             _result = Result_List.ToArray();
@@ -232,7 +231,7 @@ public class Cysadex_N_Get_Spawn_Tile_Check : uScriptLogic
                     if (Tile_List[One_Temp] == 0)
                     {
                         _result = Result_List.ToArray();
-                        if (_result.Length < Y_Tile)
+                        if (_result.Length < X_Tile)
                         {
                             Result_List.Add(One);
                             _result = Result_List.ToArray();

@@ -182,10 +182,10 @@ public class Time_controller : MonoBehaviour {
 					_min = _temp_min + 10;
 					_max = _temp_max + 20;
 				}
-				// From play seven on, the upper bound becomes the last round's starting limit.
+				// From play seven on, the limits are the inspector values.
 				if(PlayerPrefs.GetInt("PlayCount") >= 7){
 					_min = _temp_min;
-					_max = _TempTimeMax;
+					_max = _temp_max;
 				}
 			}
 		}

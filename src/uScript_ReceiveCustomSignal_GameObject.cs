@@ -20,7 +20,7 @@ public class uScript_ReceiveCustomSignal_GameObject : uScriptEvent
     {
         if (objectToSignal.gameObject == this.gameObject)
         {
-            this.OnReceiveCustomSignal(this, new uScript_ReceiveCustomSignal_GameObject.ReceiveCustomSignalEventArgs(Sender, EventData, signalName));
+            this.OnReceiveCustomSignal?.Invoke(this, new uScript_ReceiveCustomSignal_GameObject.ReceiveCustomSignalEventArgs(Sender, EventData, signalName));
         }
     }
 

@@ -20,7 +20,7 @@ public class uScript_ReceiveCustomSignal_String : uScriptEvent
     {
         if (objectToSignal.gameObject == this.gameObject)
         {
-            this.OnReceiveCustomSignal(this, new uScript_ReceiveCustomSignal_String.ReceiveCustomSignalEventArgs(Sender, EventData, signalName));
+            this.OnReceiveCustomSignal?.Invoke(this, new uScript_ReceiveCustomSignal_String.ReceiveCustomSignalEventArgs(Sender, EventData, signalName));
         }
     }
 

@@ -75,9 +75,9 @@ public class NodeTests
 
     [Theory]
     [InlineData(1, 0, new[] { 14, 24 }, true, false)]
-    [InlineData(2, 0, new[] { 21, 22 }, true, false)]
+    [InlineData(2, 0, new[] { 21, 22, 23, 24 }, true, false)]
     [InlineData(3, 0, new[] { 11, 21 }, true, false)]
-    [InlineData(4, 0, new[] { 11, 12 }, true, false)]
+    [InlineData(4, 0, new[] { 11, 12, 13, 14 }, true, false)]
     [InlineData(4, 1, new int[0], false, true)]
     [InlineData(5, 0, new int[0], false, false)]
     public void SpawnTileCheck_scans_free_tiles_by_direction(int direction, int fill, int[] candidates, bool move, bool full)
