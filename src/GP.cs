@@ -171,8 +171,7 @@ public class GP : SingletonMonoBehaviour<GP>
            
     }
     /// <summary>
-    /// The play-count achievements fire only when PlayCount is exactly 5, 10, 20 or 30; the third
-    /// is reported on every call.
+    /// The play-count achievements fire only when PlayCount is exactly 5, 10, 15, 20 or 30.
     /// </summary>
     public void SetAchievement(int PlayCount)
     {
@@ -196,13 +195,16 @@ public class GP : SingletonMonoBehaviour<GP>
                 }
             });
         }
-        Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_3", 100.0f, (bool success) =>
+        if (PlayCount == 15)
         {
-            if (success)
+            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_3", 100.0f, (bool success) =>
             {
+                if (success)
+                {
 
-            }
-        });
+                }
+            });
+        }
         if (PlayCount == 20)
         {
             Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_4", 100.0f, (bool success) =>
@@ -223,13 +225,16 @@ public class GP : SingletonMonoBehaviour<GP>
                 }
             });
         }
-        Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_3", 100.0f, (bool success) =>
+        if (PlayCount == 15)
         {
-            if (success)
+            Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_3", 100.0f, (bool success) =>
             {
+                if (success)
+                {
 
-            }
-        });
+                }
+            });
+        }
         if (PlayCount == 20)
         {
             Social.ReportProgress("ACHIEVEMENT_ID_PLACEHOLDER_4", 100.0f, (bool success) =>

@@ -234,9 +234,10 @@ public class BehaviourTests : IDisposable
         Assert.Equal((online, online), (Fixture.Obj("Tutorial_Button").activeSelf, Printed("signed in as " + player)));
         Assert.True(Tap("Leaderboard_Button") && Tap("SavedGames_Button"));
         Assert.Equal((online, true), (Printed("leaderboard screen: LEADERBOARD_ID_PLACEHOLDER"), Printed("saved games screen: Select saved game (up to 5)")));
+        PlayerPrefs.SetInt("PlayCount", 5);
         Round(3, 0);
         Fixture.Frames(2);
-        Assert.Equal((online, online ? 2 : 0), (Printed("score 3 posted to LEADERBOARD_ID_PLACEHOLDER"), EngineLoop.Printed.Count(l => l.StartsWith("achievement "))));
+        Assert.Equal((online, online ? 1 : 0), (Printed("score 3 posted to LEADERBOARD_ID_PLACEHOLDER"), EngineLoop.Printed.Count(l => l.StartsWith("achievement "))));
         Assert.Equal(online ? "완료" : "인터텟 연결 안됌", Text("TestTxt"));
         GP.Instance.Quit();
         Assert.True(Printed("signed out") && EngineLoop.QuitRequested);
