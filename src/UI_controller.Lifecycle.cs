@@ -13,7 +13,7 @@ public partial class UI_controller : uScriptLogic
    public GameObject[] Z999_OX = new GameObject[0];
    public float u901_m = (float)0;
 
-   // Locals and property links the chains use (see UI_controller.5.cs).
+   // Locals and property links the chains use (see UI_controller.Relays.cs).
    GameObject local_325_UnityEngine_GameObject = default(GameObject);
    float local_326_System_Single = (float)0;
    int local_328_System_Int32 = (int)0;
