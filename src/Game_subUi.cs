@@ -17,21 +17,21 @@ public partial class Game_subUi : uScriptLogic
    private ContinueExecution m_ContinueExecution;
    private bool m_Breakpoint = false;
    private int relayCallCount = 0;
-   public int variable = (int)0;
-   public bool ani = (bool)false;
+   public int variable = 0;
+   public bool ani = false;
    GameObject owner_Connection_1 = default(GameObject);
    GameObject owner_Connection_1_previous = default(GameObject);
    string property_text_Detox_ScriptEditor_Parameter_text_3 = "";
    uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_2 = new uScriptAct_ConvertVariable();
    object logic_uScriptAct_ConvertVariable_Target_2 = null;
-   int logic_uScriptAct_ConvertVariable_IntValue_2 = (int)0;
-   long logic_uScriptAct_ConvertVariable_Int64Value_2 = (long)0;
-   float logic_uScriptAct_ConvertVariable_FloatValue_2 = (float)0;
+   int logic_uScriptAct_ConvertVariable_IntValue_2 = 0;
+   long logic_uScriptAct_ConvertVariable_Int64Value_2 = 0;
+   float logic_uScriptAct_ConvertVariable_FloatValue_2 = 0;
    string logic_uScriptAct_ConvertVariable_StringValue_2 = "";
-   bool logic_uScriptAct_ConvertVariable_BooleanValue_2 = (bool)false;
+   bool logic_uScriptAct_ConvertVariable_BooleanValue_2 = false;
    Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_2 = new Vector3(0f, 0f, 0f);
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_4 = new uScriptAct_SetBool();
-   bool logic_uScriptAct_SetBool_Target_4 = (bool)false;
+   bool logic_uScriptAct_SetBool_Target_4 = false;
 
    public override void SetParent(GameObject g)
    {

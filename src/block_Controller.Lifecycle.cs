@@ -25,11 +25,11 @@ public partial class block_Controller : uScriptLogic
    int[] logic_CYSADEX_BOOL_ReWright_I_List_128 = new int[0];
    bool[] logic_CYSADEX_BOOL_ReWright_B_List_128 = new bool[0];
    int[] logic_uScriptAct_AddInt_A_146 = new int[0];
-   int[] logic_uScriptAct_AddInt_B_146 = new int[] {(int)1};
+   int[] logic_uScriptAct_AddInt_B_146 = new int[] {1};
    int[] logic_uScriptAct_AddInt_A_209 = new int[0];
-   int[] logic_uScriptAct_AddInt_B_209 = new int[] {(int)1};
+   int[] logic_uScriptAct_AddInt_B_209 = new int[] {1};
    int[] logic_uScriptAct_AddInt_A_213 = new int[0];
-   int[] logic_uScriptAct_AddInt_B_213 = new int[] {(int)2};
+   int[] logic_uScriptAct_AddInt_B_213 = new int[] {2};
    int[] logic_uScriptAct_AddInt_A_278 = new int[0];
    int[] logic_uScriptAct_AddInt_B_278 = new int[0];
    string logic_uScriptAct_SetString_Value_188 = "";

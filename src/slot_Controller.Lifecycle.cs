@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class slot_Controller : uScriptLogic
 {
-    public bool number_set = (bool)false;
+    public bool number_set = false;
     public int[] number_list_set = new int[0];
     public Color normal = new Color(1f, 1f, 1f, 1f);
     public Color Change = new Color(1f, 1f, 1f, 1f);
@@ -18,14 +18,14 @@ public partial class slot_Controller : uScriptLogic
     private UnityEngine.Color logic_uScriptAct_SetColor_Value_128;
     private UnityEngine.Color logic_uScriptAct_SetColor_Value_129;
     private UnityEngine.Color logic_uScriptAct_SetColor_Value_144;
-    private System.Int32 logic_uScriptAct_SubtractInt_B_164 = (int)1;
+    private System.Int32 logic_uScriptAct_SubtractInt_B_164 = 1;
     private System.String logic_uScriptAct_SetString_Value_174 = "Spin";
     System.String property_text_Detox_ScriptEditor_Parameter_text_397 = "";
-    System.Int32 property_number_max_Detox_ScriptEditor_Parameter_number_max_398 = (int)0;
+    System.Int32 property_number_max_Detox_ScriptEditor_Parameter_number_max_398 = 0;
     UnityEngine.GameObject property_number_max_Detox_ScriptEditor_Parameter_Instance_398;
     UnityEngine.GameObject property_number_max_Detox_ScriptEditor_Parameter_Instance_398_previous;
     System.String property_UI_state_Detox_ScriptEditor_Parameter_UI_state_140 = "";
-    UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_399 = new Color( (float)1, (float)1, (float)1, (float)1 );
+    UnityEngine.Color property_color_Detox_ScriptEditor_Parameter_color_399 = new Color( 1, 1, 1, 1 );
 
     //logic nodes
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_396 = new uScriptCon_CompareString( );
