@@ -16,107 +16,107 @@ public partial class Game_Play : uScriptLogic
    /// </summary>
    private void RegisterForUnityHooks()
    {
-      // Both sides are cast to UnityEngine.Object so Unity's overloaded != is used instead of
-      // reference equality. A destroyed object therefore compares equal to null, so a slot whose
-      // object was destroyed and then set to null is not treated as a change.
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_149))||(!m_RegisteredForEvents))
+      // GameObject's != is Unity's overloaded one, not reference equality. A destroyed object
+      // therefore compares equal to null, so a slot whose object was destroyed and then set to
+      // null is not treated as a change.
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_149)||(!m_RegisteredForEvents))
       {
          // For state objects that carry no listeners, only the snapshot is kept up to date. The
          // next pass then compares against the object seen now.
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_149;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162;
       }
 
-      if((((UnityEngine.Object)property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous) != ((UnityEngine.Object)property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175))||(!m_RegisteredForEvents))
+      if((property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous != property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175)||(!m_RegisteredForEvents))
       {
          property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous = property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175;
       }
 
-      if((((UnityEngine.Object)property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous) != ((UnityEngine.Object)property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176))||(!m_RegisteredForEvents))
+      if((property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous != property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176)||(!m_RegisteredForEvents))
       {
          property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous = property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176;
       }
 
-      if((((UnityEngine.Object)property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous) != ((UnityEngine.Object)property_block_State_Detox_ScriptEditor_Parameter_Instance_178))||(!m_RegisteredForEvents))
+      if((property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous != property_block_State_Detox_ScriptEditor_Parameter_Instance_178)||(!m_RegisteredForEvents))
       {
          property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous = property_block_State_Detox_ScriptEditor_Parameter_Instance_178;
       }
 
-      if((((UnityEngine.Object)property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous) != ((UnityEngine.Object)property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180))||(!m_RegisteredForEvents))
+      if((property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous != property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180)||(!m_RegisteredForEvents))
       {
          property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous = property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous) != ((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184))||(!m_RegisteredForEvents))
+      if((property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous != property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184)||(!m_RegisteredForEvents))
       {
          property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous = property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous) != ((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187))||(!m_RegisteredForEvents))
+      if((property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous != property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187)||(!m_RegisteredForEvents))
       {
          property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous = property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous) != ((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188))||(!m_RegisteredForEvents))
+      if((property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous != property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188)||(!m_RegisteredForEvents))
       {
          property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous = property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_197))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_197)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_197;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_224))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_224)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_224;
       }
 
-      if((((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous) != ((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_226))||(!m_RegisteredForEvents))
+      if((property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous != property_Game_State_Detox_ScriptEditor_Parameter_Instance_226)||(!m_RegisteredForEvents))
       {
          property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous = property_Game_State_Detox_ScriptEditor_Parameter_Instance_226;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233;
       }
 
-      if((((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous) != ((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_238))||(!m_RegisteredForEvents))
+      if((property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous != property_Game_State_Detox_ScriptEditor_Parameter_Instance_238)||(!m_RegisteredForEvents))
       {
          property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous = property_Game_State_Detox_ScriptEditor_Parameter_Instance_238;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_239))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_239)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_239;
       }
 
-      if((((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous) != ((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241))||(!m_RegisteredForEvents))
+      if((property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous != property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241)||(!m_RegisteredForEvents))
       {
          property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous = property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_242))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_242)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_242;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_252))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_252)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_252;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_265))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_265)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_265;
       }
@@ -126,7 +126,7 @@ public partial class Game_Play : uScriptLogic
       // Get_Refresh calls.
       SyncEventListeners();
 
-      if((((UnityEngine.Object)Z99_Temp_block_previous) != ((UnityEngine.Object)Z99_Temp_block))||(!m_RegisteredForEvents))
+      if((Z99_Temp_block_previous != Z99_Temp_block)||(!m_RegisteredForEvents))
       {
          Z99_Temp_block_previous = Z99_Temp_block;
       }
@@ -135,15 +135,15 @@ public partial class Game_Play : uScriptLogic
       // local_54_UnityEngine_GameObject_previous. If the order were swapped, the handlers on the
       // old object would never be removed and would keep firing into this graph. This block leaves
       // _previous untouched, so the next condition evaluates to the same result.
-      if((((UnityEngine.Object)local_54_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_54_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          // On the first pass _previous may be null or may equal the current object. When it equals
          // the current object, this removes any handlers left from an earlier registration before
          // they are added again, so Instance_OnUpdate_0 is not subscribed twice.
-         if(null != (UnityEngine.Object)local_54_UnityEngine_GameObject_previous)
+         if(null != local_54_UnityEngine_GameObject_previous)
          {
-            uScript_Update component = (uScript_Update)local_54_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
-            if(null != (UnityEngine.Object)component)
+            uScript_Update component = local_54_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
+            if(null != component)
             {
                // A fresh delegate can remove an earlier subscription because delegates compare
                // equal by target and method. This also means removing a handler that was never
@@ -155,23 +155,23 @@ public partial class Game_Play : uScriptLogic
          }
       }
 
-      if((((UnityEngine.Object)local_54_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_54_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          // The snapshot is taken here, in the attach step, even when the new object is null. Once
          // the snapshot matches, later passes skip both blocks until the object changes again.
          local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
-         if(null != (UnityEngine.Object)local_54_UnityEngine_GameObject)
+         if(null != local_54_UnityEngine_GameObject)
          {
-            uScript_Update component = (uScript_Update)local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
+            uScript_Update component = local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
             // A missing uScript_Update is added on demand, so any GameObject put in this slot
             // starts delivering Update, LateUpdate and FixedUpdate to this graph.
-            if(null == (UnityEngine.Object)component)
+            if(null == component)
             {
-               component = (uScript_Update)local_54_UnityEngine_GameObject.AddComponent<uScript_Update>();
+               component = local_54_UnityEngine_GameObject.AddComponent<uScript_Update>();
             }
             // This is checked again after AddComponent, so a failed add skips the subscription
             // instead of throwing.
-            if(null != (UnityEngine.Object)component)
+            if(null != component)
             {
                component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_0);
                component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_0);
@@ -183,12 +183,12 @@ public partial class Game_Play : uScriptLogic
       // This follows the same detach-then-attach order as the update hook above, but for
       // uScript_Global start events. The old object's handlers must be removed before
       // local_55_UnityEngine_GameObject_previous is replaced.
-      if((((UnityEngine.Object)local_55_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_55_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_55_UnityEngine_GameObject_previous != local_55_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
-         if(null != (UnityEngine.Object)local_55_UnityEngine_GameObject_previous)
+         if(null != local_55_UnityEngine_GameObject_previous)
          {
-            uScript_Global component = (uScript_Global)local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Global>();
-            if(null != (UnityEngine.Object)component)
+            uScript_Global component = local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Global>();
+            if(null != component)
             {
                component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
                component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_6);
@@ -196,19 +196,19 @@ public partial class Game_Play : uScriptLogic
          }
       }
 
-      if((((UnityEngine.Object)local_55_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_55_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_55_UnityEngine_GameObject_previous != local_55_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
-         if(null != (UnityEngine.Object)local_55_UnityEngine_GameObject)
+         if(null != local_55_UnityEngine_GameObject)
          {
-            uScript_Global component = (uScript_Global)local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
-            if(null == (UnityEngine.Object)component)
+            uScript_Global component = local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
+            if(null == component)
             {
                // The component is created when missing, so the start and late-start events reach
                // this graph even if the object was not set up with uScript_Global.
-               component = (uScript_Global)local_55_UnityEngine_GameObject.AddComponent<uScript_Global>();
+               component = local_55_UnityEngine_GameObject.AddComponent<uScript_Global>();
             }
-            if(null != (UnityEngine.Object)component)
+            if(null != component)
             {
                component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
                component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_6);
@@ -218,39 +218,39 @@ public partial class Game_Play : uScriptLogic
 
       // The spin button background, the slots and the other locals here are only tracked; no
       // events are attached to them in this method.
-      if((((UnityEngine.Object)Spin_Button_bg_previous) != ((UnityEngine.Object)Spin_Button_bg))||(!m_RegisteredForEvents))
+      if((Spin_Button_bg_previous != Spin_Button_bg)||(!m_RegisteredForEvents))
       {
          Spin_Button_bg_previous = Spin_Button_bg;
       }
 
-      if((((UnityEngine.Object)z99_Slot01_previous) != ((UnityEngine.Object)z99_Slot01))||(!m_RegisteredForEvents))
+      if((z99_Slot01_previous != z99_Slot01)||(!m_RegisteredForEvents))
       {
          z99_Slot01_previous = z99_Slot01;
       }
 
-      if((((UnityEngine.Object)z99_Slot02_previous) != ((UnityEngine.Object)z99_Slot02))||(!m_RegisteredForEvents))
+      if((z99_Slot02_previous != z99_Slot02)||(!m_RegisteredForEvents))
       {
          z99_Slot02_previous = z99_Slot02;
       }
 
-      if((((UnityEngine.Object)z99_Slot03_previous) != ((UnityEngine.Object)z99_Slot03))||(!m_RegisteredForEvents))
+      if((z99_Slot03_previous != z99_Slot03)||(!m_RegisteredForEvents))
       {
          z99_Slot03_previous = z99_Slot03;
       }
 
-      if((((UnityEngine.Object)local_250_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_250_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_250_UnityEngine_GameObject_previous != local_250_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_250_UnityEngine_GameObject_previous = local_250_UnityEngine_GameObject;
       }
 
       // This is a second update hook, handled separately from local_54 so that each object
       // delivers to its own _254 handlers. The detach step must still come first.
-      if((((UnityEngine.Object)local_256_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_256_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_256_UnityEngine_GameObject_previous != local_256_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
-         if(null != (UnityEngine.Object)local_256_UnityEngine_GameObject_previous)
+         if(null != local_256_UnityEngine_GameObject_previous)
          {
-            uScript_Update component = (uScript_Update)local_256_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
-            if(null != (UnityEngine.Object)component)
+            uScript_Update component = local_256_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
+            if(null != component)
             {
                component.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
                component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_254);
@@ -259,17 +259,17 @@ public partial class Game_Play : uScriptLogic
          }
       }
 
-      if((((UnityEngine.Object)local_256_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_256_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_256_UnityEngine_GameObject_previous != local_256_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_256_UnityEngine_GameObject_previous = local_256_UnityEngine_GameObject;
-         if(null != (UnityEngine.Object)local_256_UnityEngine_GameObject)
+         if(null != local_256_UnityEngine_GameObject)
          {
-            uScript_Update component = (uScript_Update)local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
-            if(null == (UnityEngine.Object)component)
+            uScript_Update component = local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
+            if(null == component)
             {
-               component = (uScript_Update)local_256_UnityEngine_GameObject.AddComponent<uScript_Update>();
+               component = local_256_UnityEngine_GameObject.AddComponent<uScript_Update>();
             }
-            if(null != (UnityEngine.Object)component)
+            if(null != component)
             {
                component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
                component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_254);
@@ -278,50 +278,50 @@ public partial class Game_Play : uScriptLogic
          }
       }
 
-      if((((UnityEngine.Object)local_278_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_278_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_278_UnityEngine_GameObject_previous != local_278_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_278_UnityEngine_GameObject_previous = local_278_UnityEngine_GameObject;
       }
 
-      if((((UnityEngine.Object)local_287_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_287_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_287_UnityEngine_GameObject_previous != local_287_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_287_UnityEngine_GameObject_previous = local_287_UnityEngine_GameObject;
       }
 
-      if((((UnityEngine.Object)local_291_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_291_UnityEngine_GameObject))||(!m_RegisteredForEvents))
+      if((local_291_UnityEngine_GameObject_previous != local_291_UnityEngine_GameObject)||(!m_RegisteredForEvents))
       {
          local_291_UnityEngine_GameObject_previous = local_291_UnityEngine_GameObject;
       }
 
       // Detaching the click handler from the old button must happen before Z_Spin_Button_previous
       // is overwritten below. Otherwise the old button would keep triggering the spin logic.
-      if((((UnityEngine.Object)Z_Spin_Button_previous) != ((UnityEngine.Object)Z_Spin_Button))||(!m_RegisteredForEvents))
+      if((Z_Spin_Button_previous != Z_Spin_Button)||(!m_RegisteredForEvents))
       {
-         if(null != (UnityEngine.Object)Z_Spin_Button_previous)
+         if(null != Z_Spin_Button_previous)
          {
-            NGUIuScript component = (NGUIuScript)Z_Spin_Button_previous.GetComponent<NGUIuScript>();
-            if(null != (UnityEngine.Object)component)
+            NGUIuScript component = Z_Spin_Button_previous.GetComponent<NGUIuScript>();
+            if(null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
             }
          }
       }
 
-      if((((UnityEngine.Object)Z_Spin_Button_previous) != ((UnityEngine.Object)Z_Spin_Button))||(!m_RegisteredForEvents))
+      if((Z_Spin_Button_previous != Z_Spin_Button)||(!m_RegisteredForEvents))
       {
          // The snapshot is updated even when the button is cleared to null. A later non-null
          // button is then seen as a change and gets hooked.
          Z_Spin_Button_previous = Z_Spin_Button;
-         if(null != (UnityEngine.Object)Z_Spin_Button)
+         if(null != Z_Spin_Button)
          {
-            NGUIuScript component = (NGUIuScript)Z_Spin_Button.GetComponent<NGUIuScript>();
+            NGUIuScript component = Z_Spin_Button.GetComponent<NGUIuScript>();
             // NGUIuScript is added when it is absent, so assigning any NGUI object as the spin
             // button is enough to route its clicks to Instance_onClick_16.
-            if(null == (UnityEngine.Object)component)
+            if(null == component)
             {
-               component = (NGUIuScript)Z_Spin_Button.AddComponent<NGUIuScript>();
+               component = Z_Spin_Button.AddComponent<NGUIuScript>();
             }
-            if(null != (UnityEngine.Object)component)
+            if(null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
             }
@@ -336,12 +336,12 @@ public partial class Game_Play : uScriptLogic
    /// </summary>
    private void SyncEventListeners()
    {
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_149))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_149)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_149_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_149;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_162;
       }
@@ -351,32 +351,32 @@ public partial class Game_Play : uScriptLogic
       // UnityEngine.Object equality.
       property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162 = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162_Get_Refresh();
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_162;
       }
 
-      if((((UnityEngine.Object)property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous) != ((UnityEngine.Object)property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175))||(!m_RegisteredForEvents))
+      if((property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous != property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175)||(!m_RegisteredForEvents))
       {
          property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175_previous = property_A02_Elrevia_Check_Detox_ScriptEditor_Parameter_Instance_175;
       }
 
-      if((((UnityEngine.Object)property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous) != ((UnityEngine.Object)property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176))||(!m_RegisteredForEvents))
+      if((property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous != property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176)||(!m_RegisteredForEvents))
       {
          property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176_previous = property_A03_fail_Check_Detox_ScriptEditor_Parameter_Instance_176;
       }
 
-      if((((UnityEngine.Object)property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous) != ((UnityEngine.Object)property_block_State_Detox_ScriptEditor_Parameter_Instance_178))||(!m_RegisteredForEvents))
+      if((property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous != property_block_State_Detox_ScriptEditor_Parameter_Instance_178)||(!m_RegisteredForEvents))
       {
          property_block_State_Detox_ScriptEditor_Parameter_Instance_178_previous = property_block_State_Detox_ScriptEditor_Parameter_Instance_178;
       }
 
-      if((((UnityEngine.Object)property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous) != ((UnityEngine.Object)property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180))||(!m_RegisteredForEvents))
+      if((property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous != property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180)||(!m_RegisteredForEvents))
       {
          property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180_previous = property_spin_slot_State_Detox_ScriptEditor_Parameter_Instance_180;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous) != ((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184))||(!m_RegisteredForEvents))
+      if((property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous != property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184)||(!m_RegisteredForEvents))
       {
          property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184_previous = property_z99_Slot01_Detox_ScriptEditor_Parameter_Instance_184;
       }
@@ -385,85 +385,85 @@ public partial class Game_Play : uScriptLogic
       // changed slot object is recorded.
       property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184 = property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184_Get_Refresh();
 
-      if((((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184_previous) != ((UnityEngine.Object)property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184))||(!m_RegisteredForEvents))
+      if((property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184_previous != property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184)||(!m_RegisteredForEvents))
       {
          property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184_previous = property_z99_Slot01_Detox_ScriptEditor_Parameter_z99_Slot01_184;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous) != ((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187))||(!m_RegisteredForEvents))
+      if((property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous != property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187)||(!m_RegisteredForEvents))
       {
          property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187_previous = property_z99_Slot02_Detox_ScriptEditor_Parameter_Instance_187;
       }
 
       property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187 = property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187_Get_Refresh();
 
-      if((((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187_previous) != ((UnityEngine.Object)property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187))||(!m_RegisteredForEvents))
+      if((property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187_previous != property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187)||(!m_RegisteredForEvents))
       {
          property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187_previous = property_z99_Slot02_Detox_ScriptEditor_Parameter_z99_Slot02_187;
       }
 
-      if((((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous) != ((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188))||(!m_RegisteredForEvents))
+      if((property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous != property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188)||(!m_RegisteredForEvents))
       {
          property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188_previous = property_z99_Slot03_Detox_ScriptEditor_Parameter_Instance_188;
       }
 
       property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188 = property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188_Get_Refresh();
 
-      if((((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188_previous) != ((UnityEngine.Object)property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188))||(!m_RegisteredForEvents))
+      if((property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188_previous != property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188)||(!m_RegisteredForEvents))
       {
          property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188_previous = property_z99_Slot03_Detox_ScriptEditor_Parameter_z99_Slot03_188;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_192;
       }
 
       property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192 = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192_Get_Refresh();
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_192;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_197))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_197)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_197_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_197;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_224))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_224)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_224_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_224;
       }
 
-      if((((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous) != ((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_226))||(!m_RegisteredForEvents))
+      if((property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous != property_Game_State_Detox_ScriptEditor_Parameter_Instance_226)||(!m_RegisteredForEvents))
       {
          property_Game_State_Detox_ScriptEditor_Parameter_Instance_226_previous = property_Game_State_Detox_ScriptEditor_Parameter_Instance_226;
       }
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Instance_233;
       }
 
       property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233 = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233_Get_Refresh();
 
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_233;
       }
 
-      if((((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous) != ((UnityEngine.Object)property_Game_State_Detox_ScriptEditor_Parameter_Instance_238))||(!m_RegisteredForEvents))
+      if((property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous != property_Game_State_Detox_ScriptEditor_Parameter_Instance_238)||(!m_RegisteredForEvents))
       {
          property_Game_State_Detox_ScriptEditor_Parameter_Instance_238_previous = property_Game_State_Detox_ScriptEditor_Parameter_Instance_238;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_239))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_239)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_239_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_239;
       }
 
-      if((((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous) != ((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241))||(!m_RegisteredForEvents))
+      if((property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous != property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241)||(!m_RegisteredForEvents))
       {
          property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241_previous = property_Z999_Game_text_Detox_ScriptEditor_Parameter_Instance_241;
       }
@@ -472,22 +472,22 @@ public partial class Game_Play : uScriptLogic
       // pattern as the turn and slot values.
       property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241 = property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241_Get_Refresh();
 
-      if((((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241_previous) != ((UnityEngine.Object)property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241))||(!m_RegisteredForEvents))
+      if((property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241_previous != property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241)||(!m_RegisteredForEvents))
       {
          property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241_previous = property_Z999_Game_text_Detox_ScriptEditor_Parameter_Z999_Game_text_241;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_242))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_242)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_242_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_242;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_252))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_252)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_252_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_252;
       }
 
-      if((((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous) != ((UnityEngine.Object)property_UI_state_Detox_ScriptEditor_Parameter_Instance_265))||(!m_RegisteredForEvents))
+      if((property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous != property_UI_state_Detox_ScriptEditor_Parameter_Instance_265)||(!m_RegisteredForEvents))
       {
          property_UI_state_Detox_ScriptEditor_Parameter_Instance_265_previous = property_UI_state_Detox_ScriptEditor_Parameter_Instance_265;
       }

@@ -16,7 +16,7 @@ public partial class Game_Play : uScriptLogic
    {
       if ( null != local_54_UnityEngine_GameObject )
       {
-         uScript_Update component = (uScript_Update)local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
+         uScript_Update component = local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
          if ( null != component )
          {
             // Removing a delegate that was never added is a no-op in C#, so this is harmless even
@@ -28,7 +28,7 @@ public partial class Game_Play : uScriptLogic
       }
       if ( null != local_55_UnityEngine_GameObject )
       {
-         uScript_Global component1 = (uScript_Global)local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
+         uScript_Global component1 = local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
          if ( null != component1 )
          {
             component1.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
@@ -37,7 +37,7 @@ public partial class Game_Play : uScriptLogic
       }
       if ( null != local_256_UnityEngine_GameObject )
       {
-         uScript_Update component2 = (uScript_Update)local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
+         uScript_Update component2 = local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
          if ( null != component2 )
          {
             component2.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
@@ -49,7 +49,7 @@ public partial class Game_Play : uScriptLogic
       // Z_Spin_Button no longer reaches Relay_onClick_16.
       if ( null != Z_Spin_Button )
       {
-         NGUIuScript component3 = (NGUIuScript)Z_Spin_Button.GetComponent<NGUIuScript>();
+         NGUIuScript component3 = Z_Spin_Button.GetComponent<NGUIuScript>();
          if ( null != component3 )
          {
             component3.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);

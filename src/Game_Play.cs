@@ -305,7 +305,7 @@ public partial class Game_Play : uScriptLogic
             // the subscription below runs.
             if (null != local_54_UnityEngine_GameObject_previous)
             {
-                uScript_Update unityListener = (uScript_Update)local_54_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
+                uScript_Update unityListener = local_54_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
                 if (null != unityListener)
                 {
                     // Removing with a freshly built delegate still works, because delegates
@@ -321,13 +321,13 @@ public partial class Game_Play : uScriptLogic
             local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
             if (null != local_54_UnityEngine_GameObject)
             {
-                uScript_Update unityListener = (uScript_Update)local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
+                uScript_Update unityListener = local_54_UnityEngine_GameObject.GetComponent<uScript_Update>();
                 // The event source is added on demand, so the hook still works when the master
                 // object lacks the component. If the component were never added, the handlers
                 // below would never be attached.
                 if (null == unityListener)
                 {
-                    unityListener = (uScript_Update)local_54_UnityEngine_GameObject.AddComponent<uScript_Update>();
+                    unityListener = local_54_UnityEngine_GameObject.AddComponent<uScript_Update>();
                 }
                 // A second null check is kept after AddComponent. If the add fails and returns
                 // null, the code skips subscribing instead of throwing.
@@ -351,7 +351,7 @@ public partial class Game_Play : uScriptLogic
         {
             if (null != local_55_UnityEngine_GameObject_previous)
             {
-                uScript_Global unityListener = (uScript_Global)local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Global>();
+                uScript_Global unityListener = local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Global>();
                 if (null != unityListener)
                 {
                     unityListener.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
@@ -363,10 +363,10 @@ public partial class Game_Play : uScriptLogic
             local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
             if (null != local_55_UnityEngine_GameObject)
             {
-                uScript_Global unityListener = (uScript_Global)local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
+                uScript_Global unityListener = local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
                 if (null == unityListener)
                 {
-                    unityListener = (uScript_Global)local_55_UnityEngine_GameObject.AddComponent<uScript_Global>();
+                    unityListener = local_55_UnityEngine_GameObject.AddComponent<uScript_Global>();
                 }
                 if (null != unityListener)
                 {
@@ -442,7 +442,7 @@ public partial class Game_Play : uScriptLogic
         {
             if (null != local_256_UnityEngine_GameObject_previous)
             {
-                uScript_Update unityListener = (uScript_Update)local_256_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
+                uScript_Update unityListener = local_256_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
                 if (null != unityListener)
                 {
                     unityListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
@@ -453,10 +453,10 @@ public partial class Game_Play : uScriptLogic
             local_256_UnityEngine_GameObject_previous = local_256_UnityEngine_GameObject;
             if (null != local_256_UnityEngine_GameObject)
             {
-                uScript_Update unityListener = (uScript_Update)local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
+                uScript_Update unityListener = local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
                 if (null == unityListener)
                 {
-                    unityListener = (uScript_Update)local_256_UnityEngine_GameObject.AddComponent<uScript_Update>();
+                    unityListener = local_256_UnityEngine_GameObject.AddComponent<uScript_Update>();
                 }
                 if (null != unityListener)
                 {
@@ -508,7 +508,7 @@ public partial class Game_Play : uScriptLogic
             {
                 // The old button loses its click handler before the new one gains it. Swapping the
                 // button therefore never leaves two buttons driving Instance_onClick_16.
-                NGUIuScript unityListener = (NGUIuScript)Z_Spin_Button_previous.GetComponent<NGUIuScript>();
+                NGUIuScript unityListener = Z_Spin_Button_previous.GetComponent<NGUIuScript>();
                 if (null != unityListener)
                 {
                     unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
@@ -517,12 +517,12 @@ public partial class Game_Play : uScriptLogic
             Z_Spin_Button_previous = Z_Spin_Button;
             if (null != Z_Spin_Button)
             {
-                NGUIuScript unityListener = (NGUIuScript)Z_Spin_Button.GetComponent<NGUIuScript>();
+                NGUIuScript unityListener = Z_Spin_Button.GetComponent<NGUIuScript>();
                 if (null == unityListener)
                 {
                     // The click bridge component is added when the button lacks one, so a plain
                     // NGUI button still reports clicks to this graph.
-                    unityListener = (NGUIuScript)Z_Spin_Button.AddComponent<NGUIuScript>();
+                    unityListener = Z_Spin_Button.AddComponent<NGUIuScript>();
                 }
                 if (null != unityListener)
                 {

@@ -101,7 +101,7 @@ public partial class Game_subUi : uScriptLogic
       {
          if (null != owner_Connection_1_previous)
          {
-            uScript_Update unityListener = (uScript_Update)owner_Connection_1_previous.GetComponent<uScript_Update>();
+            uScript_Update unityListener = owner_Connection_1_previous.GetComponent<uScript_Update>();
             if (null != unityListener)
             {
                unityListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_0);
@@ -112,10 +112,10 @@ public partial class Game_subUi : uScriptLogic
          owner_Connection_1_previous = owner_Connection_1;
          if (null != owner_Connection_1)
          {
-            uScript_Update unityListener = (uScript_Update)owner_Connection_1.GetComponent<uScript_Update>();
+            uScript_Update unityListener = owner_Connection_1.GetComponent<uScript_Update>();
             if (null == unityListener)
             {
-               unityListener = (uScript_Update)owner_Connection_1.AddComponent<uScript_Update>();
+               unityListener = owner_Connection_1.AddComponent<uScript_Update>();
             }
             if (null != unityListener)
             {

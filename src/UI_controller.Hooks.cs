@@ -52,7 +52,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != event_UnityEngine_GameObject_Instance_1_previous)
          {
-            uScript_Global unityListener = (uScript_Global)event_UnityEngine_GameObject_Instance_1_previous.GetComponent<uScript_Global>();
+            uScript_Global unityListener = event_UnityEngine_GameObject_Instance_1_previous.GetComponent<uScript_Global>();
             if (null != unityListener)
             {
                unityListener.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_1);
@@ -62,10 +62,10 @@ public partial class UI_controller : uScriptLogic
          event_UnityEngine_GameObject_Instance_1_previous = event_UnityEngine_GameObject_Instance_1;
          if (null != event_UnityEngine_GameObject_Instance_1)
          {
-            uScript_Global unityListener = (uScript_Global)event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Global>();
+            uScript_Global unityListener = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Global>();
             if (null == unityListener)
             {
-               unityListener = (uScript_Global)event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Global>();
+               unityListener = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Global>();
             }
             if (null != unityListener)
             {
@@ -79,7 +79,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != local_203_UnityEngine_GameObject_previous)
          {
-            uScript_Update unityListener = (uScript_Update)local_203_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
+            uScript_Update unityListener = local_203_UnityEngine_GameObject_previous.GetComponent<uScript_Update>();
             if (null != unityListener)
             {
                unityListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_202);
@@ -90,10 +90,10 @@ public partial class UI_controller : uScriptLogic
          local_203_UnityEngine_GameObject_previous = local_203_UnityEngine_GameObject;
          if (null != local_203_UnityEngine_GameObject)
          {
-            uScript_Update unityListener = (uScript_Update)local_203_UnityEngine_GameObject.GetComponent<uScript_Update>();
+            uScript_Update unityListener = local_203_UnityEngine_GameObject.GetComponent<uScript_Update>();
             if (null == unityListener)
             {
-               unityListener = (uScript_Update)local_203_UnityEngine_GameObject.AddComponent<uScript_Update>();
+               unityListener = local_203_UnityEngine_GameObject.AddComponent<uScript_Update>();
             }
             if (null != unityListener)
             {
@@ -113,7 +113,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S001_Title_Game_Play_Button_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S001_Title_Game_Play_Button_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S001_Title_Game_Play_Button_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_311);
@@ -122,10 +122,10 @@ public partial class UI_controller : uScriptLogic
          S001_Title_Game_Play_Button_previous = S001_Title_Game_Play_Button;
          if (null != S001_Title_Game_Play_Button)
          {
-            NGUIuScript unityListener = (NGUIuScript)S001_Title_Game_Play_Button.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S001_Title_Game_Play_Button.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S001_Title_Game_Play_Button.AddComponent<NGUIuScript>();
+               unityListener = S001_Title_Game_Play_Button.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -138,7 +138,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S002_ItemBuy_Game_Play_Button_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S002_ItemBuy_Game_Play_Button_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S002_ItemBuy_Game_Play_Button_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_312);
@@ -147,10 +147,10 @@ public partial class UI_controller : uScriptLogic
          S002_ItemBuy_Game_Play_Button_previous = S002_ItemBuy_Game_Play_Button;
          if (null != S002_ItemBuy_Game_Play_Button)
          {
-            NGUIuScript unityListener = (NGUIuScript)S002_ItemBuy_Game_Play_Button.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S002_ItemBuy_Game_Play_Button.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S002_ItemBuy_Game_Play_Button.AddComponent<NGUIuScript>();
+               unityListener = S002_ItemBuy_Game_Play_Button.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -163,7 +163,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S019_MainButton_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S019_MainButton_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S019_MainButton_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_313);
@@ -172,10 +172,10 @@ public partial class UI_controller : uScriptLogic
          S019_MainButton_previous = S019_MainButton;
          if (null != S019_MainButton)
          {
-            NGUIuScript unityListener = (NGUIuScript)S019_MainButton.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S019_MainButton.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S019_MainButton.AddComponent<NGUIuScript>();
+               unityListener = S019_MainButton.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -188,7 +188,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S031_ItemBuy_01_Button_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S031_ItemBuy_01_Button_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S031_ItemBuy_01_Button_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_314);
@@ -197,10 +197,10 @@ public partial class UI_controller : uScriptLogic
          S031_ItemBuy_01_Button_previous = S031_ItemBuy_01_Button;
          if (null != S031_ItemBuy_01_Button)
          {
-            NGUIuScript unityListener = (NGUIuScript)S031_ItemBuy_01_Button.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S031_ItemBuy_01_Button.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S031_ItemBuy_01_Button.AddComponent<NGUIuScript>();
+               unityListener = S031_ItemBuy_01_Button.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -213,7 +213,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S031_ItemBuy_02_Button_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S031_ItemBuy_02_Button_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S031_ItemBuy_02_Button_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_315);
@@ -222,10 +222,10 @@ public partial class UI_controller : uScriptLogic
          S031_ItemBuy_02_Button_previous = S031_ItemBuy_02_Button;
          if (null != S031_ItemBuy_02_Button)
          {
-            NGUIuScript unityListener = (NGUIuScript)S031_ItemBuy_02_Button.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S031_ItemBuy_02_Button.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S031_ItemBuy_02_Button.AddComponent<NGUIuScript>();
+               unityListener = S031_ItemBuy_02_Button.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -238,7 +238,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != S033_ItemBuy_03_Button_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)S033_ItemBuy_03_Button_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S033_ItemBuy_03_Button_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_316);
@@ -247,10 +247,10 @@ public partial class UI_controller : uScriptLogic
          S033_ItemBuy_03_Button_previous = S033_ItemBuy_03_Button;
          if (null != S033_ItemBuy_03_Button)
          {
-            NGUIuScript unityListener = (NGUIuScript)S033_ItemBuy_03_Button.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = S033_ItemBuy_03_Button.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)S033_ItemBuy_03_Button.AddComponent<NGUIuScript>();
+               unityListener = S033_ItemBuy_03_Button.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {
@@ -263,7 +263,7 @@ public partial class UI_controller : uScriptLogic
       {
          if (null != no_previous)
          {
-            NGUIuScript unityListener = (NGUIuScript)no_previous.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = no_previous.GetComponent<NGUIuScript>();
             if (null != unityListener)
             {
                unityListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_317);
@@ -272,10 +272,10 @@ public partial class UI_controller : uScriptLogic
          no_previous = no;
          if (null != no)
          {
-            NGUIuScript unityListener = (NGUIuScript)no.GetComponent<NGUIuScript>();
+            NGUIuScript unityListener = no.GetComponent<NGUIuScript>();
             if (null == unityListener)
             {
-               unityListener = (NGUIuScript)no.AddComponent<NGUIuScript>();
+               unityListener = no.AddComponent<NGUIuScript>();
             }
             if (null != unityListener)
             {

@@ -164,27 +164,27 @@ public partial class block_Controller : uScriptLogic
    private void SyncEventListeners()
    {
       property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148 = property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148_Get_Refresh();
-      if((((UnityEngine.Object)property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148_previous) != ((UnityEngine.Object)property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148))||(!m_RegisteredForEvents))
+      if((property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148_previous != property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148)||(!m_RegisteredForEvents))
       {
          property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148_previous = property_Z031_Score_Detox_ScriptEditor_Parameter_Z031_Score_148;
       }
       property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215 = property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215_Get_Refresh();
-      if((((UnityEngine.Object)property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215_previous) != ((UnityEngine.Object)property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215))||(!m_RegisteredForEvents))
+      if((property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215_previous != property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215)||(!m_RegisteredForEvents))
       {
          property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215_previous = property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_215;
       }
       property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216 = property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216_Get_Refresh();
-      if((((UnityEngine.Object)property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216_previous) != ((UnityEngine.Object)property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216))||(!m_RegisteredForEvents))
+      if((property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216_previous != property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216)||(!m_RegisteredForEvents))
       {
          property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216_previous = property_Z041_Elrevia_Detox_ScriptEditor_Parameter_Z041_Elrevia_216;
       }
       property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274 = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274_Get_Refresh();
-      if((((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274_previous) != ((UnityEngine.Object)property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274))||(!m_RegisteredForEvents))
+      if((property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274_previous != property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274)||(!m_RegisteredForEvents))
       {
          property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274_previous = property_Z021_Turn_Detox_ScriptEditor_Parameter_Z021_Turn_274;
       }
       property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293 = property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293_Get_Refresh();
-      if((((UnityEngine.Object)property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293_previous) != ((UnityEngine.Object)property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293))||(!m_RegisteredForEvents))
+      if((property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293_previous != property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293)||(!m_RegisteredForEvents))
       {
          property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293_previous = property_Z012_Item03_Detox_ScriptEditor_Parameter_Z012_Item03_293;
       }
