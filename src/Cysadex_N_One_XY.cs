@@ -35,10 +35,8 @@ public class Cysadex_N_One_XY : uScriptLogic
             uScriptDebug.Log("One 값이 없어", uScriptDebug.Type.Warning);
             return;
         }
-        int temp1 = One / B;
-        int temp2 = One % B;
-        ResultX = temp2;
-        ResultY = temp1;
+        ResultX = One % B;
+        ResultY = One / B;
     }
 
 }

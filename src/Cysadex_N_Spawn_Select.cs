@@ -13,7 +13,7 @@ public class Cysadex_N_Spawn_Select : uScriptLogic
     private int SP_ListSize_R;
     private int SP_ListSize_MAX;
     private int BL_ListSize;
-    private int temp = 0;
+    private int blockIndex = 0;
 
     public Cysadex_N_Spawn_Select()
     {
@@ -60,19 +60,19 @@ public class Cysadex_N_Spawn_Select : uScriptLogic
                     int j = k / 10;
                     int i = k % 10;
 
-                    temp = UnityEngine.Random.Range(i, j);
+                    blockIndex = UnityEngine.Random.Range(i, j);
                 }
             }
             else
             {
                 // Values up to 100 index BlockList directly.
-                temp = SP_ListSize_R;
+                blockIndex = SP_ListSize_R;
             }
-            result = BlockList[temp];
+            result = BlockList[blockIndex];
             _SP_Count = SP_Count + 1;
             // Block names need at least six characters or Substring throws. The name ends with
             // this slot's number, not the returned next count.
-            SP_Name = BlockList[temp].Substring(0, 6) + SP_Count;
+            SP_Name = BlockList[blockIndex].Substring(0, 6) + SP_Count;
         }
     }
 }

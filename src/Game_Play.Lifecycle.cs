@@ -28,31 +28,31 @@ public partial class Game_Play : uScriptLogic
       }
       if ( null != local_55_UnityEngine_GameObject )
       {
-         uScript_Global component1 = local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
-         if ( null != component1 )
+         uScript_Global component = local_55_UnityEngine_GameObject.GetComponent<uScript_Global>();
+         if ( null != component )
          {
-            component1.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
-            component1.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_6);
+            component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_6);
+            component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_6);
          }
       }
       if ( null != local_256_UnityEngine_GameObject )
       {
-         uScript_Update component2 = local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
-         if ( null != component2 )
+         uScript_Update component = local_256_UnityEngine_GameObject.GetComponent<uScript_Update>();
+         if ( null != component )
          {
-            component2.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
-            component2.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_254);
-            component2.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_254);
+            component.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_254);
+            component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_254);
+            component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_254);
          }
       }
       // The spin button's click is the only user input wired here; after this line a click on
       // Z_Spin_Button no longer reaches Relay_onClick_16.
       if ( null != Z_Spin_Button )
       {
-         NGUIuScript component3 = Z_Spin_Button.GetComponent<NGUIuScript>();
-         if ( null != component3 )
+         NGUIuScript component = Z_Spin_Button.GetComponent<NGUIuScript>();
+         if ( null != component )
          {
-            component3.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
+            component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
          }
       }
    }

@@ -29,7 +29,7 @@ public class application_variable : MonoBehaviour {
 				Debug.Log("Parse 버전 : " + Text);
 				Parse_Version = Text;
 				_Finish = true;
-				test();
+				CheckVersion();
 				return;
 			}, System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
 		}
@@ -44,7 +44,7 @@ public class application_variable : MonoBehaviour {
 		GO_Text.GetComponent<UILabel>().text = ((int)((PlayerPrefs.GetFloat("Gold") * 1000)+1)/10*10).ToString();
 		GO_Set_Gold.GetComponent<UI_controller_Component>().u901_m = PlayerPrefs.GetFloat("Gold");
 	}
-	void test(){
+	void CheckVersion(){
 		// Shows the update window only when a fetched version exists and differs from _Version.
 		if(Parse_Version != string.Empty){
 			if(Parse_Version != _Version){

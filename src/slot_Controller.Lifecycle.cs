@@ -203,10 +203,10 @@ public partial class slot_Controller : uScriptLogic
         }
         if ( null != owner_Connection_161 )
         {
-            NGUIuScript component1 = owner_Connection_161.GetComponent<NGUIuScript>();
-            if ( null != component1 )
+            NGUIuScript component = owner_Connection_161.GetComponent<NGUIuScript>();
+            if ( null != component )
             {
-                component1.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_160);
+                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_160);
             }
         }
     }
